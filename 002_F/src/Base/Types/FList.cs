@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace System
+{
+    /// <summary>
+    /// 泛型列表
+    /// </summary>
+    public class FList<T> : List<T>
+    {
+    }
+}
