@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Serial")]
     public class ExecDBTests
     {
         [Fact]
