@@ -132,10 +132,10 @@ namespace System
                 {
                     rand = new Random(temp * i * unchecked((int)DateTime.Now.Ticks));
                 }
-                int t = rand.Next(CharArray.Length - 1);
+                int t = rand.Next(CharArray.Length);
                 while (temp == t)
                 {
-                    t = rand.Next(CharArray.Length - 1);
+                    t = rand.Next(CharArray.Length);
                 }
                 temp = t;
                 RandomCode += CharArray[t];

@@ -225,20 +225,20 @@ public class IHash : System.Collections.Hashtable, System.IDisposable
         }
     }
 }
-namespace Evvizo
+namespace MiteZa.DB
 {
     /// <summary>
     /// 执行表的数据模型
     /// </summary>
-    internal class SQL
+    internal class SqlCore
     {
-        DB.Sql S;
-        DB.Oracle O;
-        DB.Access A;
+        Evvizo.DB.Sql S;
+        Evvizo.DB.Oracle O;
+        Evvizo.DB.Access A;
         #region
-        DB.ParameterResolve P;
-        private Model.Sql _ModelSql;
-        private Model.Sql ModelSql
+        Evvizo.DB.ParameterResolve P;
+        private Model.DB _ModelSql;
+        private Model.DB ModelSql
         {
             get { return _ModelSql; }
             set { _ModelSql = value; }
@@ -248,24 +248,25 @@ namespace Evvizo
         /// 构造函数
         /// </summary>
         /// <param name="ModelSql"></param>
-        internal SQL(Model.Sql ModelSql)
+        internal SqlCore(Model.DB ModelSql)
         {
             this.ModelSql = ModelSql;
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
-                    S = new DB.Sql(ModelSql.SqlHelp);
+                case Enum.DB.DBType.MSSql:
+                    S = new Evvizo.DB.Sql(ModelSql.SqlHelp);
                     break;
-                case 2:
-                    A = new DB.Access(ModelSql.SqlHelp);
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
+                    A = new Evvizo.DB.Access(ModelSql.SqlHelp, ModelSql.DBType);
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
-                    O = new DB.Oracle(ModelSql.SqlHelp);
+                case Enum.DB.DBType.Oracle:
+                    O = new Evvizo.DB.Oracle(ModelSql.SqlHelp);
                     break;
             }
-            P = new DB.ParameterResolve();
+            P = new Evvizo.DB.ParameterResolve();
         }
         /// <summary>
         /// 【参数化】批处理操作数据库
@@ -279,17 +280,18 @@ namespace Evvizo
         public int And(string SqlStr, IHash Value)
         {
             int a = 0;
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     a = S.And(SqlStr, P.SqlPar(Value));
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     a = A.And(SqlStr, P.OleDbPar(Value));
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     a = O.And(SqlStr, P.OraclePar(Value));
                     break;
             }
@@ -306,17 +308,18 @@ namespace Evvizo
         public int And(string SqlStr)
         {
             int a = 0;
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     a = S.And(SqlStr);
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     a = A.And(SqlStr);
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     a = O.And(SqlStr);
                     break;
             }
@@ -393,17 +396,18 @@ namespace Evvizo
         public DataTable Select(string SqlStr)
         {
             DataTable Dt = new DataTable();
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     Dt = S.Dt(SqlStr);
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     Dt = A.Dt(SqlStr);
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     Dt = O.Dt(SqlStr);
                     break;
             }
@@ -417,17 +421,18 @@ namespace Evvizo
         public DataTable Select(string SqlStr, IHash Value)
         {
             DataTable Dt = new DataTable();
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     Dt = S.Dt(SqlStr, P.SqlPar(Value));
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     Dt = A.Dt(SqlStr, P.OleDbPar(Value));
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     Dt = O.Dt(SqlStr, P.OraclePar(Value));
                     break;
             }
@@ -467,17 +472,18 @@ namespace Evvizo
         public string SelectOneStr(string SqlStr)
         {
             string a = "";
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     a = S.One(SqlStr);
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     a = A.One(SqlStr);
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     a = O.One(SqlStr);
                     break;
             }
@@ -491,17 +497,18 @@ namespace Evvizo
         public string SelectOneStr(string SqlStr, IHash Value)
         {
             string a = "";
-            switch (ModelSql.Sqls)
+            switch (ModelSql.DBType)
             {
-                case 1:
+                case Enum.DB.DBType.MSSql:
                     a = S.One(SqlStr, P.SqlPar(Value));
                     break;
-                case 2:
+                case Enum.DB.DBType.Access:
+                case Enum.DB.DBType.Excel:
                     a = A.One(SqlStr, P.OleDbPar(Value));
                     break;
-                case 3:
+                case Enum.DB.DBType.MySql:
                     break;
-                case 4:
+                case Enum.DB.DBType.Oracle:
                     a = O.One(SqlStr, P.OraclePar(Value));
                     break;
             }

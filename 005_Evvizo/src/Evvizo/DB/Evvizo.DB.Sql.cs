@@ -1,0 +1,45 @@
+using System.Data;
+using System.Data.SqlClient;
+using MiteZa.Enum.DB;
+
+namespace Evvizo.DB
+{
+    /// <summary>
+    /// SQL Server数据库操作
+    /// </summary>
+    public class Sql : DbHelp
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="SqlHelp">连接字符串</param>
+        public Sql(string SqlHelp)
+            : base(SqlHelp, DBType.MSSql)
+        {
+        }
+
+        /// <summary>
+        /// 【参数化】执行SQL，返回受影响的行数
+        /// </summary>
+        public int And(string SqlStr, SqlParameter[] Par)
+        {
+            return Exec(SqlStr, Par);
+        }
+
+        /// <summary>
+        /// 【参数化】执行SQL，返回DataTable
+        /// </summary>
+        public DataTable Dt(string SqlStr, SqlParameter[] Par)
+        {
+            return Fill(SqlStr, Par);
+        }
+
+        /// <summary>
+        /// 【参数化】执行SQL，返回第一行第一列
+        /// </summary>
+        public string One(string SqlStr, SqlParameter[] Par)
+        {
+            return First(SqlStr, Par);
+        }
+    }
+}
