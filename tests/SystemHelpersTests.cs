@@ -7,11 +7,13 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Serial")]
     public class SystemHelpersTests
     {
         [Fact]
         public void GetConfigReadsAppSettingsAndGivesEmptyForMissingKey()
         {
+            MonoConfig.Restore();
             Assert.Equal("TestValue", Config.GetConfig("TestKey"));
             Assert.Equal("", Config.GetConfig("NoSuchKey"));
         }

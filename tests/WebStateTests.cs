@@ -15,6 +15,7 @@ namespace Tests
             AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             HttpContext.Current = new HttpContext(new HttpRequest("", url, ""), new HttpResponse(new StringWriter()));
+            MonoConfig.Restore();
             return HttpContext.Current;
         }
 

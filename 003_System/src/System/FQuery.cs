@@ -339,7 +339,7 @@ namespace System
         private string _field = "*";
         string sql;
         FHash upinhash;
-        MiteZa.Model.DB sqldb;
+        MiteZa.Model.DB sqldb = MiteZa.Config.DBConfig.GetSql();
         string _table;
         string _where;
         int _top;

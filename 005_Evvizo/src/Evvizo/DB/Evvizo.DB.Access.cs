@@ -1,5 +1,5 @@
 using System.Data;
-using System.Data.OleDb;
+using System.Data.Common;
 using MiteZa.Enum.DB;
 
 namespace Evvizo.DB
@@ -31,7 +31,7 @@ namespace Evvizo.DB
         /// <summary>
         /// 【参数化】执行SQL，返回受影响的行数
         /// </summary>
-        public int And(string SqlStr, OleDbParameter[] Par)
+        public int And(string SqlStr, DbParameter[] Par)
         {
             return Exec(SqlStr, Par);
         }
@@ -39,7 +39,7 @@ namespace Evvizo.DB
         /// <summary>
         /// 【参数化】执行SQL，返回DataTable
         /// </summary>
-        public DataTable Dt(string SqlStr, OleDbParameter[] Par)
+        public DataTable Dt(string SqlStr, DbParameter[] Par)
         {
             return Fill(SqlStr, Par);
         }
@@ -47,7 +47,7 @@ namespace Evvizo.DB
         /// <summary>
         /// 【参数化】执行SQL，返回第一行第一列
         /// </summary>
-        public string One(string SqlStr, OleDbParameter[] Par)
+        public string One(string SqlStr, DbParameter[] Par)
         {
             return First(SqlStr, Par);
         }

@@ -1,8 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OleDb;
+using System.Data.Common;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
+using MiteZa.Enum.DB;
 
 namespace Evvizo.DB
 {
@@ -27,16 +28,21 @@ namespace Evvizo.DB
         }
 
         /// <summary>
-        /// OleDbParameter参数（OLE DB按位置取值，顺序与SQL片段一致）
+        /// OLE DB参数（OLE DB按位置取值，顺序与SQL片段一致）
+        /// 由Access所用的提供程序创建（通常即OleDbParameter；Mono未实现OleDb）
         /// </summary>
         /// <param name="Value">列和值</param>
         /// <returns></returns>
-        public OleDbParameter[] OleDbPar(IHash Value)
+        public DbParameter[] OleDbPar(IHash Value)
         {
-            List<OleDbParameter> list = new List<OleDbParameter>();
+            DbProviderFactory factory = DbProviderFactories.GetFactory(DbHelp.ProviderName(DBType.Access));
+            List<DbParameter> list = new List<DbParameter>();
             foreach (string key in Value.Keys)
             {
-                list.Add(new OleDbParameter("@" + key, Value[key] ?? DBNull.Value));
+                DbParameter p = factory.CreateParameter();
+                p.ParameterName = "@" + key;
+                p.Value = Value[key] ?? DBNull.Value;
+                list.Add(p);
             }
             return list.ToArray();
         }
