@@ -70,6 +70,15 @@ namespace SqlStandIn
             return Ready().ExecuteReader(behavior);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _Inner.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private SqliteCommand Ready()
         {
             if (_Connection == null || _Connection.Inner == null)
@@ -104,7 +113,7 @@ namespace SqlStandIn
                     i = j;
                     continue;
                 }
-                if (c == '(' )
+                if (c == '(')
                 {
                     depth++;
                 }
