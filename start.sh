@@ -16,6 +16,7 @@ stop
 mkdir -p $run
 export DOTNET_CLI_UI_LANGUAGE=en
 dotnet build Framework/Framework.csproj -o web/bin -v q -nologo
+dotnet build stubs/SqlStandIn/SqlStandIn.csproj -o web/bin -v q -nologo
 cat > $run/nginx.conf <<CONF
 pid $run/nginx.pid;
 error_log $run/nginx-error.log;
