@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests reach the internal classes (DataTablePage, clViewStateMng, PageSQL).
+[assembly: InternalsVisibleTo("Tests")]
