@@ -44,6 +44,14 @@ namespace Evvizo.Web
         /// request again.
         /// </summary>
         internal int indexpages = 0;
+        /// <summary>
+        /// SelectORM.Page (DTPages): the parameters of the count and page queries (null: none); a
+        /// given total (0 counts by query, a positive number is the total, a negative one skips
+        /// the count and takes 0); the number of page links (0: the language's Page_Step).
+        /// </summary>
+        internal IHash Fh = null;
+        internal int zcount = 0;
+        internal int pageStep = 0;
 
         //首页
         protected string _JyshiPageFirst = "首页";
@@ -677,7 +685,18 @@ namespace Evvizo.Web
             int i = 0;
 
             string qcacheid = "DataTablePage" + sql + x + page + stat + cn;
-            if (Evvizo.Other.Caches.isReadCahe(qcacheid))
+            if (Fh != null)
+            {
+                foreach (System.Collections.DictionaryEntry d in Fh)
+                {
+                    qcacheid += "|" + d.Key + "=" + d.Value;
+                }
+            }
+            if (zcount != 0)
+            {
+                i = zcount > 0 ? zcount : 0;
+            }
+            else if (Evvizo.Other.Caches.isReadCahe(qcacheid))
             {
                 i = (int)Evvizo.Other.Caches.ReadCahe(qcacheid);
             }
@@ -695,7 +714,7 @@ namespace Evvizo.Web
                 {
                     Config_SQL.ExecKey = execkey;
                 }
-                i = Strings.FSelectInt(sw);
+                i = Fh == null ? Strings.FSelectInt(sw) : Objects.FToInt(F.Orm.Exec.FSQL.FSelModel(sw, Fh, 0, "").dt.Rows[0][0], 0);
                 if (i >= 1000000)
                 {
 
@@ -720,6 +739,10 @@ namespace Evvizo.Web
 
 
             string s6 = GetHtml(cn);
+            if (pageStep > 0)
+            {
+                _JyshiPageStep = pageStep;
+            }
             if (!"".Equals(execkey))
             {
                 Config_SQL.ExecKey = execkey;
@@ -729,7 +752,7 @@ namespace Evvizo.Web
             {
                 Config_SQL.ExecKey = execkey;
             }
-            DataTable dtsql = Strings.FSelect(jsks);
+            DataTable dtsql = Fh == null ? Strings.FSelect(jsks) : F.Orm.Exec.FSQL.FSelModel(jsks, Fh, 0, "").dt;
             RunDt = dtsql;
 
             string ypys = pagest(fuinde, houtzhui, i, i2, i1, i3, s5, s6, stat, ajaxs);
