@@ -9,7 +9,7 @@ namespace Evvizo.ConvertTO
     public class DataTables
     {
         /// <summary>
-        /// 取DataTable的一页
+        /// 取DataTable的一页,即 ToDataTable.FSkip 和 FTake
         /// </summary>
         /// <param name="dt">DataTable</param>
         /// <param name="page">页码,从1开始</param>
@@ -17,12 +17,7 @@ namespace Evvizo.ConvertTO
         /// <returns></returns>
         public static DataTable DtPage(DataTable dt, int page, int size)
         {
-            DataTable r = dt.Clone();
-            for (int i = (page - 1) * size; i < page * size && i < dt.Rows.Count; i++)
-            {
-                r.ImportRow(dt.Rows[i]);
-            }
-            return r;
+            return dt.FSkip((page - 1) * size).FTake(size);
         }
     }
 }
