@@ -14,7 +14,10 @@ namespace Tests
     {
         static void Request(string query)
         {
+            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/list.aspx" + (query == "" ? "" : "?" + query), query), new HttpResponse(new StringWriter()));
+            MonoConfig.Restore();
         }
 
         static DataTable Rows(int n)
@@ -30,7 +33,7 @@ namespace Tests
 
         static int[] Ids(Repeater rep)
         {
-            return rep.Items.Cast<RepeaterItem>().Select(i => (int)System.Web.UI.DataBinder.Eval(i.DataItem, "id")).ToArray();
+            return rep.Items.Cast<RepeaterItem>().Select(i => Convert.ToInt32(System.Web.UI.DataBinder.Eval(i.DataItem, "id"))).ToArray();
         }
 
         const string Url = "http://127.0.0.1/list.aspx?cat=2&amp;page=";
@@ -107,6 +110,53 @@ namespace Tests
             Assert.Contains(">首页</a>", admin);
             // A language other than 1, 2 or 3 has no template.
             Assert.Throws<NullReferenceException>(() => p.PageDt(Rows(30), 10, 0, "p", 0, 4, new Repeater()));
+        }
+    
+        [Fact]
+        public void FromSqlOnTheCurrentSource()
+        {
+            FQueryTests.NewDb();
+            for (int i = 1; i <= 23; i++)
+            {
+                ("INSERT INTO [admin] ([name]) VALUES ('a" + i + "')").FAnd();
+            }
+            const string Sql = "SELECT [id],[name] FROM [admin]";
+            DataTablePage p = new DataTablePage(0);
+            Repeater rep = new Repeater();
+
+            Request("cat=2&page=2");
+            string html = p.PageSql(Sql, 10, rep);
+            Assert.Equal(Enumerable.Range(11, 10).ToArray(), Ids(rep));
+            Assert.Same(rep.DataSource, p.RunDt);
+            Assert.Contains("/<span class=\"jyshipageshuo\">3</span>&nbsp;每页<span class=\"jyshipageshuo\">10</span>条&nbsp;总共<span class=\"jyshipageshuo\">23</span>条", html);
+            Assert.Contains("<a href='" + Url + "1'>1</a><span class=\"jyshipagespan2\">2</span><a href='" + Url + "3'>3</a><a href='" + Url + "3'>下一页</a>", html);
+
+            // Without a Repeater the rows stay in RunDt; a page past the end gives the last one.
+            Request("page=7");
+            html = p.PageSql(Sql, 10, "id DESC");
+            Assert.Equal(new long[] { 3, 2, 1 }, p.RunDt.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["id"])).ToArray());
+            Assert.Contains("<span class=\"jyshipagespan2\">3</span><span class=\"jyshipagespan1\">下一页</span>", html);
+
+            // Static links: prefix + number + suffix, the number read from the request key urlcs.
+            Request("n=2");
+            html = p.PageSqlStatic("list_", ".html", "n", Sql, 10);
+            Assert.Contains("<a href='list_1.html'>首页</a><a href='list_1.html'>上一页</a><a href='list_1.html'>1</a><span class=\"jyshipagespan2\">2</span>"
+                + "<a href='list_3.html'>3</a><a href='list_3.html'>下一页</a><a href='list_3.html'>尾页</a>", html);
+            Assert.Equal(11, Convert.ToInt32(p.RunDt.Rows[0]["id"]));
+
+            // The current data source is DBConfig.Key: the Access database has one row.
+            new MiteZa.DB.SqlCore(MiteZa.Config.DBConfig.DBList[1]).And("INSERT INTO [admin] ([name]) VALUES ('b')");
+            Config_SQL.ExecKey = "Access";
+            try
+            {
+                html = p.PageSql(Sql, 10, rep);
+                Assert.Equal(new[] { 1 }, Ids(rep));
+                Assert.Contains("总共<span class=\"jyshipageshuo\">1</span>条", html);
+            }
+            finally
+            {
+                Config_SQL.ExecKey = "MSSql";
+            }
         }
     }
 }
