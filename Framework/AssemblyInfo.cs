@@ -1,4 +1,4 @@
 using System.Runtime.CompilerServices;
 
-// The tests reach the internal classes (DataTablePage, clViewStateMng, PageSQL).
+// The tests reach the internal classes (DataTablePage, clViewStateMng, PageSQL, SqlCore).
 [assembly: InternalsVisibleTo("Tests")]
