@@ -47,6 +47,7 @@ namespace Tests
             Assert.Null(m[0].bz);
 
             Assert.Equal("b", new SelectORM<admin>("").Where(p => p.id > 1 && p.sex != sex).Select_List_One().name);
+            Assert.Equal("b", new SelectORM<admin>("").Where(p => p.id == 1).Where(p => p.id == 2).Select_List_One().name);
             admin none = new SelectORM<admin>("").Where(p => p.name == "z").Select_List_One();
             Assert.Equal(0, none.id);
             Assert.Null(none.name);
