@@ -98,9 +98,25 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     }
 
     /// <summary>
-    /// Base of the shims of T: the instance its instance members detour (null for all instances).
+    /// Base of the shims: the instance their instance members detour.
     /// </summary>
-    public abstract class ShimBase<T>
+    public abstract class ShimBase
+    {
+        /// <summary>
+        /// The instance whose members this shim detours.
+        /// </summary>
+        public object Instance
+        {
+            get { return this.InstanceObject; }
+        }
+
+        internal abstract object InstanceObject { get; }
+    }
+
+    /// <summary>
+    /// Base of the shims of T.
+    /// </summary>
+    public abstract class ShimBase<T> : ShimBase
     {
         /// <summary>
         /// A new instance of T, made without running a constructor (none when T is abstract).
@@ -124,7 +140,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// The instance whose members this shim detours.
         /// </summary>
-        public T Instance { get; private set; }
+        public new T Instance { get; private set; }
+
+        internal override object InstanceObject
+        {
+            get { return this.Instance; }
+        }
     }
 
     /// <summary>
@@ -171,7 +192,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// Detours the public instance member name of type for receiver (all instances when
         /// null); stub takes the instance first. A null stub removes the detour.
         /// </summary>
-        public static void SetShimPublicInstance(Delegate stub, Type type, object receiver, string name, Type returnType, Type[] parameterTypes)
+        public static void SetShimPublicInstance(Delegate stub, Type type, object receiver, string name, Type returnType, params Type[] parameterTypes)
         {
             SetShim(stub, type, receiver, name, BindingFlags.Instance | BindingFlags.Public, returnType, parameterTypes);
         }
@@ -179,7 +200,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// Same for a non-public instance member.
         /// </summary>
-        public static void SetShimNonPublicInstance(Delegate stub, Type type, object receiver, string name, Type returnType, Type[] parameterTypes)
+        public static void SetShimNonPublicInstance(Delegate stub, Type type, object receiver, string name, Type returnType, params Type[] parameterTypes)
         {
             SetShim(stub, type, receiver, name, BindingFlags.Instance | BindingFlags.NonPublic, returnType, parameterTypes);
         }
@@ -187,7 +208,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// Detours the public static member name of type.
         /// </summary>
-        public static void SetShimPublicStatic(Delegate stub, Type type, string name, Type returnType, Type[] parameterTypes)
+        public static void SetShimPublicStatic(Delegate stub, Type type, string name, Type returnType, params Type[] parameterTypes)
         {
             SetShim(stub, type, null, name, BindingFlags.Static | BindingFlags.Public, returnType, parameterTypes);
         }
@@ -195,7 +216,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// Same for a non-public static member.
         /// </summary>
-        public static void SetShimNonPublicStatic(Delegate stub, Type type, string name, Type returnType, Type[] parameterTypes)
+        public static void SetShimNonPublicStatic(Delegate stub, Type type, string name, Type returnType, params Type[] parameterTypes)
         {
             SetShim(stub, type, null, name, BindingFlags.Static | BindingFlags.NonPublic, returnType, parameterTypes);
         }
@@ -203,9 +224,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>
         /// Detours the members of TInterface on the shim's instance to target.
         /// </summary>
-        public static void Bind<TInstance, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TInstance>
+        public static void Bind<TInstance, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase
         {
-            object receiver = shim.Instance;
+            object receiver = ((ShimBase)shim).Instance;
             IEnumerable<Type> interfaces = new[] { typeof(TInterface) }.Concat(typeof(TInterface).GetInterfaces());
             foreach (Type face in interfaces)
             {
