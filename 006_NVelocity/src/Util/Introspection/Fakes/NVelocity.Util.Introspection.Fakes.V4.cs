@@ -337,7 +337,7 @@ namespace NVelocity.Util.Introspection.Fakes
             /// <summary>
             /// 构造函数 (20)的填充码
             /// </summary>
-        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NVelocity.Util.Introspection.UberspectImpl.VelGetterImpl, NVelocity.Runtime.Parser.Node.AbstractExecutor> ConstructorAbstractExecutor
+        public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NVelocity.Util.Introspection.UberspectImpl.VelGetterImpl, NVelocity.Runtime.Introspection.AbstractExecutor> ConstructorAbstractExecutor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", 20)]
                 set
@@ -345,7 +345,7 @@ namespace NVelocity.Util.Introspection.Fakes
                     // Only the constructor that takes one AbstractExecutor is replaced. The
                     // delegate runs instead of that constructor, with the new VelGetterImpl as its
                     // first argument.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Util.Introspection.UberspectImpl.VelGetterImpl), null, ".ctor", typeof(void), new Type[]{typeof(NVelocity.Runtime.Parser.Node.AbstractExecutor)});
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Util.Introspection.UberspectImpl.VelGetterImpl), null, ".ctor", typeof(void), new Type[]{typeof(NVelocity.Runtime.Introspection.AbstractExecutor)});
                 }
             }
             /// <summary>

@@ -630,8 +630,8 @@ namespace NVelocity.Util.Introspection.Fakes
         /// <see cref="NVelocity.Util.Introspection.MethodMap.AmbiguousException" />
         /// </summary>
         [DebuggerDisplay("AmbiguousException 的填充码")]
-        [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(NVelocity.Util.Introspection.MethodMap.AmbiguousException))]
-        public class ShimAmbiguousException : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<NVelocity.Util.Introspection.MethodMap.AmbiguousException>
+        [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(NVelocity.Util.Introspection.AmbiguousException))]
+        public class ShimAmbiguousException : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<NVelocity.Util.Introspection.AmbiguousException>
         {
             public ShimAmbiguousException()
             {
@@ -641,7 +641,7 @@ namespace NVelocity.Util.Introspection.Fakes
             /// Wrap an existing AmbiguousException when a test needs to Bind its ISerializable
             /// members.
             /// </summary>
-            public ShimAmbiguousException(NVelocity.Util.Introspection.MethodMap.AmbiguousException instance) : 
+            public ShimAmbiguousException(NVelocity.Util.Introspection.AmbiguousException instance) : 
                     base(instance)
             {
             }
@@ -658,7 +658,7 @@ namespace NVelocity.Util.Introspection.Fakes
                     throw new ArgumentNullException("target");
                 }
 
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<NVelocity.Util.Introspection.MethodMap.AmbiguousException, ShimAmbiguousException, System.Runtime.Serialization.ISerializable>(this, target);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.Bind<NVelocity.Util.Introspection.AmbiguousException, ShimAmbiguousException, System.Runtime.Serialization.ISerializable>(this, target);
                 // Returns this shim so the call can be chained onto a constructor expression.
                 return this;
             }
@@ -672,7 +672,7 @@ namespace NVelocity.Util.Introspection.Fakes
                 {
                     // The same type-wide rule applies to the nested exception type: the behavior
                     // covers every instance method of AmbiguousException without a detour.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(NVelocity.Util.Introspection.MethodMap.AmbiguousException), value);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(NVelocity.Util.Introspection.AmbiguousException), value);
                 }
             }
             
@@ -702,14 +702,14 @@ namespace NVelocity.Util.Introspection.Fakes
             /// Sets the stub of
             /// MethodMap.AmbiguousException.AmbiguousException()
             /// </summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NVelocity.Util.Introspection.MethodMap.AmbiguousException> Constructor
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NVelocity.Util.Introspection.AmbiguousException> Constructor
             {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
 					// Only the parameterless AmbiguousException constructor is detoured. Null
 					// applies the detour to every construction.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NVelocity.Util.Introspection.MethodMap.AmbiguousException), null, ".ctor", typeof(void),new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NVelocity.Util.Introspection.AmbiguousException), null, ".ctor", typeof(void),new System.Type[0]);
 				}
             }
         }

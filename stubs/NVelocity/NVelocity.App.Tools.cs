@@ -1,0 +1,66 @@
+// Stand-in for the NVelocity library, written from the fakes in 006_NVelocity: the types and members they name,
+// with plain bodies (a member hands back what it keeps, else a default). Not NVelocity's code.
+using System;
+using System.Collections;
+using System.IO;
+using System.Text;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Commons.Collections;
+using NVelocity;
+using NVelocity.App;
+using NVelocity.App.Events;
+using NVelocity.App.Tools;
+using NVelocity.Context;
+using NVelocity.Exception;
+using NVelocity.Runtime;
+using NVelocity.Runtime.Directive;
+using NVelocity.Runtime.Exception;
+using NVelocity.Runtime.Introspection;
+using NVelocity.Runtime.Log;
+using NVelocity.Runtime.Parser;
+using NVelocity.Runtime.Parser.Node;
+using NVelocity.Runtime.Resource;
+using NVelocity.Runtime.Resource.Loader;
+using NVelocity.Runtime.Resource.Loader.Exception;
+using NVelocity.Runtime.Visitor;
+using NVelocity.Tool;
+using NVelocity.Util;
+using NVelocity.Util.Introspection;
+
+namespace NVelocity.App.Tools
+{
+    /// <summary>VelocityFormatter (stand-in).</summary>
+    public class VelocityFormatter
+    {
+        public VelocityFormatter(IContext context) { }
+        public string FormatArray(object obj) { return default(string); }
+        public string FormatArray(object obj, string s) { return default(string); }
+        public string FormatArray(object obj, string s1, string s2) { return default(string); }
+        public string FormatLongDate(DateTime dateTime) { return default(string); }
+        public string FormatLongDateTime(DateTime dateTime) { return default(string); }
+        public string FormatShortDate(DateTime dateTime) { return default(string); }
+        public string FormatShortDateTime(DateTime dateTime) { return default(string); }
+        public string FormatVector(IList list) { return default(string); }
+        public string FormatVector(IList list, string s) { return default(string); }
+        public string FormatVector(IList list, string s1, string s2) { return default(string); }
+        public object IsNull(object obj1, object obj2) { return default(object); }
+        public string LimitLen(int n, string s) { return default(string); }
+        public string LimitLen(int n, string s1, string s2) { return default(string); }
+        public string MakeAlternator(string s1, string s2, string s3) { return default(string); }
+        public string MakeAlternator(string s1, string s2, string s3, string s4) { return default(string); }
+        public string MakeAlternator(string s1, string s2, string s3, string s4, string s5) { return default(string); }
+        public string MakeAutoAlternator(string s1, string s2, string s3) { return default(string); }
+        /// <summary>VelocityAlternator (stand-in).</summary>
+        public class VelocityAlternator
+        {
+            public VelocityAlternator(string[] ss) { }
+            public string Alternate() { return default(string); }
+        }
+        /// <summary>VelocityAutoAlternator (stand-in).</summary>
+        public class VelocityAutoAlternator
+        {
+            public VelocityAutoAlternator(string[] ss) { }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the NVelocity library, written from the fakes in 006_NVelocity: the types and members they name,
+// with plain bodies (a member hands back what it keeps, else a default). Not NVelocity's code.
+using System;
+using System.Collections;
+using System.IO;
+using System.Text;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Commons.Collections;
+using NVelocity;
+using NVelocity.App;
+using NVelocity.App.Events;
+using NVelocity.App.Tools;
+using NVelocity.Context;
+using NVelocity.Exception;
+using NVelocity.Runtime;
+using NVelocity.Runtime.Directive;
+using NVelocity.Runtime.Exception;
+using NVelocity.Runtime.Introspection;
+using NVelocity.Runtime.Log;
+using NVelocity.Runtime.Parser;
+using NVelocity.Runtime.Parser.Node;
+using NVelocity.Runtime.Resource;
+using NVelocity.Runtime.Resource.Loader;
+using NVelocity.Runtime.Resource.Loader.Exception;
+using NVelocity.Runtime.Visitor;
+using NVelocity.Tool;
+using NVelocity.Util;
+using NVelocity.Util.Introspection;
+
+namespace NVelocity.Runtime.Log
+{
+    /// <summary>ILogSystem (stand-in).</summary>
+    public interface ILogSystem
+    {
+        void Init(IRuntimeServices rs);
+        void LogVelocityMessage(LogLevel level, string message);
+    }
+    /// <summary>LogLevel (stand-in).</summary>
+    public class LogLevel
+    {
+    }
+    /// <summary>LogManager (stand-in).</summary>
+    public class LogManager
+    {
+        public LogManager() { }
+        public static ILogSystem CreateLogSystem(IRuntimeServices runtimeServices) { return default(ILogSystem); }
+    }
+    /// <summary>NullLogSystem (stand-in).</summary>
+    public class NullLogSystem : ILogSystem
+    {
+        public NullLogSystem() { }
+        public void Init(IRuntimeServices rs) { }
+        public void LogVelocityMessage(LogLevel level, string message) { }
+    }
+    /// <summary>PrimordialLogSystem (stand-in).</summary>
+    public class PrimordialLogSystem : ILogSystem
+    {
+        public PrimordialLogSystem() { }
+        public void DumpLogMessages(ILogSystem logSystem) { }
+        public void Init(IRuntimeServices rs) { }
+        public void LogVelocityMessage(LogLevel level, string message) { }
+    }
+}

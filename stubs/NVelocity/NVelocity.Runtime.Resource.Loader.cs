@@ -1,0 +1,67 @@
+// Stand-in for the NVelocity library, written from the fakes in 006_NVelocity: the types and members they name,
+// with plain bodies (a member hands back what it keeps, else a default). Not NVelocity's code.
+using System;
+using System.Collections;
+using System.IO;
+using System.Text;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Commons.Collections;
+using NVelocity;
+using NVelocity.App;
+using NVelocity.App.Events;
+using NVelocity.App.Tools;
+using NVelocity.Context;
+using NVelocity.Exception;
+using NVelocity.Runtime;
+using NVelocity.Runtime.Directive;
+using NVelocity.Runtime.Exception;
+using NVelocity.Runtime.Introspection;
+using NVelocity.Runtime.Log;
+using NVelocity.Runtime.Parser;
+using NVelocity.Runtime.Parser.Node;
+using NVelocity.Runtime.Resource;
+using NVelocity.Runtime.Resource.Loader;
+using NVelocity.Runtime.Resource.Loader.Exception;
+using NVelocity.Runtime.Visitor;
+using NVelocity.Tool;
+using NVelocity.Util;
+using NVelocity.Util.Introspection;
+
+namespace NVelocity.Runtime.Resource.Loader
+{
+    /// <summary>AssemblyResourceLoader (stand-in).</summary>
+    public class AssemblyResourceLoader
+    {
+        public AssemblyResourceLoader() { }
+        public long GetLastModified(global::NVelocity.Runtime.Resource.Resource resource) { return default(long); }
+        public Stream GetResourceStream(string s) { return default(Stream); }
+        public void Init(ExtendedProperties extendedProperties) { }
+        public bool IsSourceModified(global::NVelocity.Runtime.Resource.Resource resource) { return default(bool); }
+    }
+    /// <summary>FileResourceLoader (stand-in).</summary>
+    public class FileResourceLoader
+    {
+        public FileResourceLoader() { }
+        protected Stream FindTemplate(string s1, string s2) { return default(Stream); }
+        public long GetLastModified(global::NVelocity.Runtime.Resource.Resource resource) { return default(long); }
+        public Stream GetResourceStream(string s) { return default(Stream); }
+        public void Init(ExtendedProperties extendedProperties) { }
+        public bool IsSourceModified(global::NVelocity.Runtime.Resource.Resource resource) { return default(bool); }
+    }
+    /// <summary>ResourceLoader (stand-in).</summary>
+    public class ResourceLoader
+    {
+        protected ResourceLoader() { }
+        public bool CachingOn { get; set; }
+        public string ClassName { get { return default(string); } }
+        public void CommonInit(IRuntimeServices runtimeServices, ExtendedProperties extendedProperties) { }
+        public long ModificationCheckInterval { get; set; }
+    }
+    /// <summary>ResourceLoaderFactory (stand-in).</summary>
+    public class ResourceLoaderFactory
+    {
+        public ResourceLoaderFactory() { }
+        public static ResourceLoader getLoader(IRuntimeServices runtimeServices, string s) { return default(ResourceLoader); }
+    }
+}
