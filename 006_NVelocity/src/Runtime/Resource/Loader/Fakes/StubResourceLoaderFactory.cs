@@ -3,14 +3,8 @@ namespace NVelocity.Runtime.Resource.Loader.Fakes {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Security.Permissions;
-    using Antlr.Runtime;
-    using Antlr.Runtime.Collections;
     using Commons.Collections;
-    using Commons.Lang;
-    using Commons.Logging;
-    using Diagnostics;
     using Exception;
-    using InUseHelper;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -24,7 +18,6 @@ namespace NVelocity.Runtime.Resource.Loader.Fakes {
     using NVelocity.Runtime.Resource;
     using NVelocity.Runtime.Resource.Loader;
     using NVelocity.Runtime.Visitor;
-    using Stub;
     using Util;
     
     
