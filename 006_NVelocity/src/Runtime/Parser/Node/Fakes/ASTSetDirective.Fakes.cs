@@ -30,7 +30,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         
         /// <summary>填充 <see cref="M:NVelocity.Runtime.Parser.Node.ASTSetDirective.Accept(NVelocity.Runtime.Parser.IParserVisitor,System.Object)" /> 委托使用要替换的委托。</summary>
         /// <remarks>这将替换目标方法返回值。</remarks>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             // The name in this attribute and the name string passed to SetShimPublicInstance below
             // must both be "Accept", and the flags must match a public instance method. The
@@ -41,13 +41,13 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // Uncurrify turns the test's delegate into one that also takes the ASTSetDirective
                 // as its first argument. The test's delegate takes only Accept's own arguments.
                 // The runtime stores instance-method detours in that wider shape.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTSetDirective, NVelocity.Runtime.Parser.IParserVisitor, object, object> fakeInstanceValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ASTSetDirective, NVelocity.Runtime.Parser.IParserVisitor, object, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTSetDirective, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> fakeInstanceValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ASTSetDirective, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value);
                 // Passing this.Instance limits the detour to this one object; the AllInstances
                 // version passes null instead. The type list gives the return type first and then
                 // the parameters in order: object, then IParserVisitor and object. This matches
                 // Accept(IParserVisitor, object) returning object, and it must match the target's
                 // signature exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTSetDirective), this.Instance, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTSetDirective), this.Instance, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
             }
         }
         
@@ -196,17 +196,17 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         {
             /// <summary>填充 <see cref="M:NVelocity.Runtime.Parser.Node.ASTSetDirective.Accept(NVelocity.Runtime.Parser.IParserVisitor,System.Object)" /> 委托使用要替换的委托。</summary>
             /// <remarks>这将替换目标方法返回值。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.ASTSetDirective, NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.ASTSetDirective, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 // In these type-wide versions, the delegate takes the ASTSetDirective explicitly.
                 // It is stored as given, without Uncurrify.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Accept", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTSetDirective, NVelocity.Runtime.Parser.IParserVisitor, object, object> fakeInstanceValue = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTSetDirective, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> fakeInstanceValue = value;
                     // null as the instance applies the detour to every ASTSetDirective, existing
                     // or new.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTSetDirective), null, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTSetDirective), null, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
                 }
             }
             

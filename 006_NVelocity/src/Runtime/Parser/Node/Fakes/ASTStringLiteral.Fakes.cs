@@ -29,7 +29,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         
         /// <summary>填充 <see cref="M:NVelocity.Runtime.Parser.Node.ASTStringLiteral.Accept(NVelocity.Runtime.Parser.IParserVisitor,System.Object)" /> 委托使用要替换的委托。</summary>
         /// <remarks>这将替换目标方法返回值。</remarks>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             // The name string and flags must match the public Accept method; nothing checks this
             // at compile time.
@@ -38,10 +38,10 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             {
                 // Uncurrify adds the ASTStringLiteral as the first argument. This lets a delegate
                 // written against one object fit the stored instance-method shape.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTStringLiteral, NVelocity.Runtime.Parser.IParserVisitor, object, object> fakeInstanceValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ASTStringLiteral, NVelocity.Runtime.Parser.IParserVisitor, object, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTStringLiteral, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> fakeInstanceValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ASTStringLiteral, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value);
                 // this.Instance confines the detour to this object. The return type object is
                 // listed first, then IParserVisitor and object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTStringLiteral), this.Instance, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTStringLiteral), this.Instance, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
             }
         }
         
@@ -212,16 +212,16 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         {
             /// <summary>填充 <see cref="M:NVelocity.Runtime.Parser.Node.ASTStringLiteral.Accept(NVelocity.Runtime.Parser.IParserVisitor,System.Object)" /> 委托使用要替换的委托。</summary>
             /// <remarks>这将替换目标方法返回值。</remarks>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.ASTStringLiteral, NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NVelocity.Runtime.Parser.Node.ASTStringLiteral, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 // The type-wide delegate takes the ASTStringLiteral explicitly, so it needs no
                 // Uncurrify.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Accept", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTStringLiteral, NVelocity.Runtime.Parser.IParserVisitor, object, object> fakeInstanceValue = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ASTStringLiteral, NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> fakeInstanceValue = value;
                     // null as the instance applies the detour to every ASTStringLiteral.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTStringLiteral), null, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fakeInstanceValue, typeof(NVelocity.Runtime.Parser.Node.ASTStringLiteral), null, "Accept", typeof(object), typeof(NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
                 }
             }
             

@@ -31,7 +31,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         
         /// <summary>设置 ASTWord.Accept(IParserVisitor, Object) 的方法包
         ///</summary>
-        public FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             // 20 is BindingFlags.Public | BindingFlags.Instance (16 + 4). It tells the shim
             // runtime to look for a public instance method named Accept.
@@ -42,11 +42,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // its first argument. Passing this.Instance limits the detour to the bound object
                 // instead of every ASTWord.
                 ShimRuntime.SetShimPublicInstance(
-                    value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTWord, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), 
+                    value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTWord, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), 
                     typeof(global::NVelocity.Runtime.Parser.Node.ASTWord), 
                     this.Instance, 
                     "Accept", typeof(object), 
-                    new [] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object) });
+                    new [] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object) });
             }
         }
         
@@ -134,7 +134,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         {
             /// <summary>设置 ASTWord.Accept(IParserVisitor, Object) 的方法包
             ///</summary>
-            public static FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTWord, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTWord, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [ShimMethod("Accept", 20)]
                 set
@@ -146,7 +146,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                         typeof(global::NVelocity.Runtime.Parser.Node.ASTWord), 
                         null, 
                         "Accept", typeof(object), 
-                        new [] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object) });
+                        new [] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object) });
                 }
             }
         }

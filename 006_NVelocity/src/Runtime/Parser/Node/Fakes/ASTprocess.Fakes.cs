@@ -31,7 +31,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         
         /// <summary>设置 ASTprocess.Accept(IParserVisitor, Object) 的方法包
         ///</summary>
-        public FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             // The flag value 20 combines Public (16) and Instance (4), which matches a public
             // instance Accept on ASTprocess.
@@ -41,11 +41,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // this.Instance scopes the detour to the wrapped ASTprocess. Uncurrify adds that
                 // object as the leading argument the runtime expects.
                 ShimRuntime.SetShimPublicInstance(
-                    value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTprocess, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), 
+                    value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTprocess, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), 
                     typeof(global::NVelocity.Runtime.Parser.Node.ASTprocess), 
                     this.Instance, 
                     "Accept", typeof(object), 
-                    new [] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object) });
+                    new [] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object) });
             }
         }
         
@@ -137,7 +137,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         {
             /// <summary>设置 ASTprocess.Accept(IParserVisitor, Object) 的方法包
             ///</summary>
-            public static FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTprocess, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTprocess, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [ShimMethod("Accept", 20)]
                 set
@@ -149,7 +149,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                         typeof(global::NVelocity.Runtime.Parser.Node.ASTprocess), 
                         null, 
                         "Accept", typeof(object), 
-                        new [] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object) });
+                        new [] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object) });
                 }
             }
         }

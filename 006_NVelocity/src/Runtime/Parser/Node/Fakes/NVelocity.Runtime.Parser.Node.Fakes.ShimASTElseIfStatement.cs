@@ -77,7 +77,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         public static class AllInstances
         {
             /// <summary>Sets a function to replace the calls to ASTElseIfStatement.Accept(IParserVisitor, Object)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
             {
                 // The method name in this attribute matches the name string passed to
                 // SetShimPublicInstance below. Keep the two in step when editing.
@@ -86,11 +86,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 {
                     // The delegate already takes the node as its first argument, so it is passed
                     // on without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = value;
                     // A null instance makes this detour apply to every ASTElseIfStatement. The
                     // return type and the parameter types, in declaration order, select the
                     // Accept(IParserVisitor, Object) signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
                 }
             }
 
@@ -151,7 +151,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         }
 
         /// <summary>Sets a function to be called when ASTElseIfStatement.Accept(IParserVisitor, Object) is called.</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
@@ -159,10 +159,10 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // Uncurrify turns the delegate, which has no node parameter, into one that takes
                 // the node first. That is the shape SetShimPublicInstance is given for instance
                 // methods.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object>(value);
                 // Passing this.Instance limits the detour to the one wrapped node. Other
                 // ASTElseIfStatement objects are unaffected by this setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseIfStatement), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
             }
         }
 

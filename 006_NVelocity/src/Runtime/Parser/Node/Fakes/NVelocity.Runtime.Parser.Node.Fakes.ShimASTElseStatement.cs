@@ -74,7 +74,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         public static class AllInstances
         {
             /// <summary>Sets a function to replace the calls to ASTElseStatement.Accept(IParserVisitor, Object)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
             {
                 // The method name here matches the name string passed to SetShimPublicInstance
                 // below.
@@ -82,11 +82,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 set
                 {
                     // The delegate already takes the node first, so no Uncurrify step is needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = value;
                     // A null instance applies the detour to every ASTElseStatement. The return
                     // type and the parameter types in declaration order select
                     // Accept(IParserVisitor, Object).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseStatement), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseStatement), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
                 }
             }
 
@@ -133,17 +133,17 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         }
 
         /// <summary>Sets a function to be called when ASTElseStatement.Accept(IParserVisitor, Object) is called.</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
             {
                 // Uncurrify adapts the delegate, which has no node parameter, into one that takes
                 // the node first.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTElseStatement, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object>(value);
                 // this.Instance confines the detour to the wrapped node. Other ASTElseStatement
                 // objects keep whatever detour or behavior applies to them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseStatement), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTElseStatement), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
             }
         }
 

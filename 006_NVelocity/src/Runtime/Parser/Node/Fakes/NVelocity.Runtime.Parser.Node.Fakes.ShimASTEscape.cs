@@ -75,7 +75,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         public static class AllInstances
         {
             /// <summary>Sets a function to replace the calls to ASTEscape.Accept(IParserVisitor, Object)</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
             {
                 // The attribute's method name matches the string passed to SetShimPublicInstance
                 // below.
@@ -84,10 +84,10 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 {
                     // The delegate already takes the node as its first argument, so it is used as
                     // given.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = value;
                     // A null instance applies the detour to every ASTEscape. The return type and
                     // the ordered parameter types select Accept(IParserVisitor, Object).
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTEscape), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTEscape), null, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
                 }
             }
 
@@ -150,17 +150,17 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         }
 
         /// <summary>Sets a function to be called when ASTEscape.Accept(IParserVisitor, Object) is called.</summary>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
             {
                 // Uncurrify adapts the delegate, which has no node parameter, into one that takes
                 // the node first.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.IParserVisitor, global::System.Object, global::System.Object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object> d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTEscape, global::NVelocity.Runtime.Parser.Node.IParserVisitor, global::System.Object, global::System.Object>(value);
                 // this.Instance restricts the detour to the wrapped ASTEscape. Other instances are
                 // left as they are.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTEscape), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(global::System.Object) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::NVelocity.Runtime.Parser.Node.ASTEscape), this.Instance, "Accept", typeof(global::System.Object), new global::System.Type[] { typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(global::System.Object) });
             }
         }
 

@@ -91,12 +91,12 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// Sets a shim of ASTDirective.Accept for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTDirective, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTDirective, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 // The runtime finds the method by the name, return type and parameter types passed
                 // below, not by this property's name. Together they must match the real Accept
                 // signature exactly.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDirective.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDirective.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
                 set
                 {
                     // A null instance makes the delegate apply to every ASTDirective, including
@@ -108,7 +108,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                         null,
                         "Accept",
                         typeof(object),
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
                 }
             }
             
@@ -233,23 +233,23 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// Sets a shim of ASTDirective.Accept for the shimmed instance.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             // This is the per-object form. The delegate has no node parameter because it is tied
             // to the one object this shim wraps.
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDirective.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDirective.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
             set
             {
                 // Uncurrify gives the closure a leading node parameter, so the runtime gets the
                 // same shape as the AllInstances delegate. base.Instance then limits the shim to
                 // this shim's object.
                 ShimRuntime.SetShimPublicInstance(
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTDirective, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(value),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTDirective, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value),
                     typeof(global::NVelocity.Runtime.Parser.Node.ASTDirective),
                     base.Instance,
                     "Accept",
                     typeof(object),
-                    typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                    typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
             }
         }
         

@@ -86,11 +86,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// Sets a shim of ASTDivNode.Accept for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTDivNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTDivNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 // The name, return type and parameter types below must match the real Accept
                 // exactly, because the runtime locates the method by them.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDivNode.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDivNode.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
                 set
                 {
                     // A null instance applies the delegate to every ASTDivNode, including nodes
@@ -102,7 +102,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                         null,
                         "Accept",
                         typeof(object),
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
                 }
             }
             
@@ -130,20 +130,20 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// Sets a shim of ASTDivNode.Accept for the shimmed instance.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDivNode.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTDivNode.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
             set
             {
                 // Uncurrify prepends a node parameter to the closure so it has the same shape as
                 // the type-wide delegate. base.Instance limits it to this shim's object.
                 ShimRuntime.SetShimPublicInstance(
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTDivNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(value),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTDivNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value),
                     typeof(global::NVelocity.Runtime.Parser.Node.ASTDivNode),
                     base.Instance,
                     "Accept",
                     typeof(object),
-                    typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                    typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
             }
         }
         

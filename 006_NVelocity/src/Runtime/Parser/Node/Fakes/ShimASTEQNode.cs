@@ -86,11 +86,11 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// Sets a shim of ASTEQNode.Accept for all instances.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEQNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTEQNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 // The runtime finds Accept by the name, return type and parameter types below. All
                 // of them must match the real method exactly.
-                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTEQNode.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+                [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTEQNode.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
                 set
                 {
                     // A null instance makes the delegate cover every ASTEQNode, including nodes
@@ -102,7 +102,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                         null,
                         "Accept",
                         typeof(object),
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
                 }
             }
             
@@ -131,20 +131,20 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// Sets a shim of ASTEQNode.Accept for the shimmed instance.
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
-            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTEQNode.Accept(NVelocity.Runtime.Parser.IParserVisitor, System.Object)
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)] // NVelocity.Runtime.Parser.Node.ASTEQNode.Accept(NVelocity.Runtime.Parser.Node.IParserVisitor, System.Object)
             set
             {
                 // Uncurrify adds a leading node parameter so the closure matches the type-wide
                 // shape. base.Instance confines it to this shim's object.
                 ShimRuntime.SetShimPublicInstance(
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTEQNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(value),
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTEQNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value),
                     typeof(global::NVelocity.Runtime.Parser.Node.ASTEQNode),
                     base.Instance,
                     "Accept",
                     typeof(object),
-                    typeof(global::NVelocity.Runtime.Parser.IParserVisitor), typeof(object));
+                    typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor), typeof(object));
             }
         }
         

@@ -24,7 +24,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         }
         
         /// <summary>设置 Accept 方法的填充码。</summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject {
             // The binding flags in this attribute must agree with the Set call below. A public
             // instance method is recorded here and registered through SetShimPublicInstance.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", (int)(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public))]
@@ -32,13 +32,13 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // Uncurrify turns the delegate the test supplies, which has no receiver parameter,
                 // into one that takes the ASTReference as its first argument, because the shim
                 // runtime always passes the receiver first when it routes an instance call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTReference,global::NVelocity.Runtime.Parser.IParserVisitor,object,object> fh_AcceptIParserVisitorObject = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTReference, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTReference,global::NVelocity.Runtime.Parser.Node.IParserVisitor,object,object> fh_AcceptIParserVisitorObject = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTReference, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(value);
                 // Passing this.Instance limits the detour to the one object this shim wraps, so
                 // other ASTReference objects keep their own behaviour. The name, return type and
                 // parameter type array must match the Accept(IParserVisitor, object) signature
                 // exactly; if any of them differ, the lookup will not find the method.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(fh_AcceptIParserVisitorObject, typeof(global::NVelocity.Runtime.Parser.Node.ASTReference), this.Instance, "Accept", typeof(object), new Type[] {
-                            typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                            typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                             typeof(object)});
             }
         }
@@ -258,14 +258,14 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         public static class AllInstances {
             
             /// <summary>设置 Accept 方法的填充码。</summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTReference, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTReference, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", (int)(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public))]
                 set {
                     // These delegates already take the ASTReference as their first argument, so no
                     // uncurrying is needed. The null instance makes the detour apply to every
                     // ASTReference.
                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Runtime.Parser.Node.ASTReference), null, "Accept", typeof(object), new Type[] {
-                                typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                                typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                                 typeof(object)});
                 }
             }

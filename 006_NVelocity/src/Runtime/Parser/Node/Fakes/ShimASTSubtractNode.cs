@@ -34,7 +34,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// 设置 ASTSubtractNode.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTSubtractNode.Accept(IParserVisitor visitor, object data)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
@@ -43,8 +43,8 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // that takes the node first, and base.Instance limits the detour to the one node
                 // this shim wraps. The type array must list Accept's parameters in their declared
                 // order, or no member matches.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTSubtractNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTSubtractNode), base.Instance, "Accept", typeof(object), new global::System.Type[] {
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTSubtractNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTSubtractNode), base.Instance, "Accept", typeof(object), new global::System.Type[] {
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                         typeof(object)});
             }
         }
@@ -158,7 +158,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// 设置 ASTSubtractNode.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTSubtractNode.Accept(IParserVisitor visitor, object data)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTSubtractNode, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTSubtractNode, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
                 set
@@ -166,7 +166,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                     // With a null instance the detour covers every ASTSubtractNode, so the
                     // delegate gets the node as its first argument to tell nodes apart.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Runtime.Parser.Node.ASTSubtractNode), null, "Accept", typeof(object), new global::System.Type[] {
-                            typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                            typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                             typeof(object)});
                 }
             }

@@ -35,7 +35,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// 设置 ASTText.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTText.Accept(IParserVisitor visitor, object data)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
@@ -43,8 +43,8 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // Uncurrify turns the delegate, which has no node argument, into the form with the
                 // node first. base.Instance keeps the detour on the wrapped ASTText only. Both
                 // entries of the type array must match Accept's parameters in order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTText, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTText), base.Instance, "Accept", typeof(object), new global::System.Type[] {
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTText, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTText), base.Instance, "Accept", typeof(object), new global::System.Type[] {
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                         typeof(object)});
             }
         }
@@ -174,7 +174,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// 设置 ASTText.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTText.Accept(IParserVisitor visitor, object data)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTText, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTText, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
                 set
@@ -182,7 +182,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                     // With a null instance this covers every ASTText, so the node comes first in
                     // the delegate's arguments.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Runtime.Parser.Node.ASTText), null, "Accept", typeof(object), new global::System.Type[] {
-                            typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                            typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                             typeof(object)});
                 }
             }

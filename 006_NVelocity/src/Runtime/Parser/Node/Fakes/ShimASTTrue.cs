@@ -34,7 +34,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// 设置 ASTTrue.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTTrue.Accept(IParserVisitor visitor, object data)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
@@ -42,8 +42,8 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // The delegate lacks a node argument, so Uncurrify adds one in front. Passing
                 // base.Instance confines the detour to the ASTTrue this shim wraps. The type array
                 // must list Accept's parameters in order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTTrue, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTTrue), base.Instance, "Accept", typeof(object), new global::System.Type[] {
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTTrue, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTTrue), base.Instance, "Accept", typeof(object), new global::System.Type[] {
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                         typeof(object)});
             }
         }
@@ -169,7 +169,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// 设置 ASTTrue.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTTrue.Accept(IParserVisitor visitor, object data)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTTrue, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTTrue, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
                 set
@@ -177,7 +177,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                     // With a null instance the detour reaches every ASTTrue, and the delegate gets
                     // the node as its first argument.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Runtime.Parser.Node.ASTTrue), null, "Accept", typeof(object), new global::System.Type[] {
-                            typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                            typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                             typeof(object)});
                 }
             }

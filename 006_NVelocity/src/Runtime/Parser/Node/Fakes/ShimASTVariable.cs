@@ -33,7 +33,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
         /// <summary>
         /// 设置 ASTVariable.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTVariable.Accept(IParserVisitor visitor, object data)
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
             set
@@ -41,8 +41,8 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // Uncurrify adds the node argument that this delegate lacks. base.Instance keeps
                 // the detour on the wrapped ASTVariable only. The visitor and data entries must
                 // match Accept's parameters in order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTVariable, global::NVelocity.Runtime.Parser.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTVariable), base.Instance, "Accept", typeof(object), new global::System.Type[] {
-                        typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::NVelocity.Runtime.Parser.Node.ASTVariable, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object>(), typeof(global::NVelocity.Runtime.Parser.Node.ASTVariable), base.Instance, "Accept", typeof(object), new global::System.Type[] {
+                        typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                         typeof(object)});
             }
         }
@@ -136,7 +136,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
             /// <summary>
             /// 设置 ASTVariable.Accept(IParserVisitor, Object) 的填充行为的委托: object ASTVariable.Accept(IParserVisitor visitor, object data)
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTVariable, global::NVelocity.Runtime.Parser.IParserVisitor, object, object> AcceptIParserVisitorObject
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NVelocity.Runtime.Parser.Node.ASTVariable, global::NVelocity.Runtime.Parser.Node.IParserVisitor, object, object> AcceptIParserVisitorObject
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
                 set
@@ -144,7 +144,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                     // With a null instance this covers every ASTVariable, and the node is passed
                     // first so the delegate can tell nodes apart.
                     Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::NVelocity.Runtime.Parser.Node.ASTVariable), null, "Accept", typeof(object), new global::System.Type[] {
-                            typeof(global::NVelocity.Runtime.Parser.IParserVisitor),
+                            typeof(global::NVelocity.Runtime.Parser.Node.IParserVisitor),
                             typeof(object)});
                 }
             }

@@ -1,5 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using NVelocity.Runtime;
+using NVelocity.Runtime.Introspection;
 using NVelocity.Util.Introspection;
 using System;
 using System.Diagnostics;
@@ -47,7 +47,7 @@ namespace NVelocity.Runtime.Parser.Node.Fakes
                 // This delegate points back at this override, so invoking it through the observer
                 // runs the whole dispatch again, including this notification.
                 var ___delegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Object, Object>(Execute);
-                ___facet.Enter(typeof(NVelocity.Runtime.Parser.Node.AbstractExecutor), ___delegate, o);
+                ___facet.Enter(typeof(NVelocity.Runtime.Introspection.AbstractExecutor), ___delegate, o);
             }
             var ___func = this.ExecuteObject;
             // A set ExecuteObject always decides the result; InstanceBehavior is then never

@@ -1,5 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using NVelocity.Runtime;
+using NVelocity.Runtime.Introspection;
 using NVelocity.Util.Introspection;
 using System;
 using System.Diagnostics;

@@ -1,6 +1,6 @@
 namespace NVelocity.Runtime.Parser.Node.Fakes
 {
-    using NVelocity.Runtime.Parser.Node;
+    using NVelocity.Runtime.Resource.Loader.Exception;
 
     /// <summary>
     /// Stub type of NVelocity.Runtime.Parser.Node.MathUtil

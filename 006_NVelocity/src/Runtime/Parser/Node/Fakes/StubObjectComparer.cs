@@ -1,6 +1,6 @@
 namespace NVelocity.Runtime.Parser.Node.Fakes
 {
-    using NVelocity.Runtime.Parser.Node;
+    using NVelocity.Util;
 
     /// <summary>
     /// Stub type of NVelocity.Runtime.Parser.Node.ObjectComparer
