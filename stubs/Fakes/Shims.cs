@@ -234,7 +234,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 for (int i = 0; i < map.InterfaceMethods.Length; i++)
                 {
                     MethodInfo method = map.InterfaceMethods[i];
-                    ShimsContext.Active().Set(map.TargetMethods[i], typeof(TInstance), receiver, (instance, args) => Invoke(method, target, args));
+                    MethodBase member = MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle, map.TargetMethods[i].DeclaringType.TypeHandle);
+                    ShimsContext.Active().Set(member, typeof(TInstance), receiver, (instance, args) => Invoke(method, target, args));
                 }
             }
         }
