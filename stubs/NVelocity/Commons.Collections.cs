@@ -37,31 +37,11 @@ namespace Commons.Collections
         public static object PutElement(IDictionary dictionary, object obj1, object obj2) { return default(object); }
     }
     /// <summary>ExtendedProperties (stand-in).</summary>
-    public class ExtendedProperties
+    public class ExtendedProperties : Hashtable
     {
         public ExtendedProperties() { }
         public ExtendedProperties(string file) { }
         public ExtendedProperties(string file, string defaultFile) { }
-        public virtual void Add(object key, object value) { }
-        public virtual void Clear() { }
-        public virtual object Clone() { return default(object); }
-        public virtual bool Contains(object key) { return default(bool); }
-        public virtual bool ContainsKey(object key) { return default(bool); }
-        public virtual bool ContainsValue(object value) { return default(bool); }
-        public virtual void CopyTo(Array array, int arrayIndex) { }
-        public virtual int Count { get { return default(int); } }
-        public virtual IDictionaryEnumerator GetEnumerator() { return default(IDictionaryEnumerator); }
-        protected virtual int GetHash(object key) { return default(int); }
-        public virtual void GetObjectData(SerializationInfo info, StreamingContext context) { }
-        public virtual bool IsFixedSize { get { return default(bool); } }
-        public virtual bool IsReadOnly { get { return default(bool); } }
-        public virtual bool IsSynchronized { get { return default(bool); } }
-        public virtual object this[object key] { get { return default(object); } set { } }
-        protected virtual bool KeyEquals(object item, object key) { return default(bool); }
-        public virtual void OnDeserialization(object sender) { }
-        public virtual void Remove(object key) { }
-        public virtual object SyncRoot { get { return default(object); } }
-        public virtual ICollection Values { get { return default(ICollection); } }
     }
     /// <summary>IOrderedDictionary (stand-in).</summary>
     public interface IOrderedDictionary

@@ -53,13 +53,7 @@ namespace NVelocity.Runtime.Parser
         public ParseException(string message) : base(message) { }
         public ParseException(Token currentTokenVal, int[][] expectedTokenSequencesVal, string[] tokenImageVal) { }
         protected string add_escapes(string s) { return default(string); }
-        public override IDictionary Data { get { return base.Data; } }
-        public override global::System.Exception GetBaseException() { return base.GetBaseException(); }
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) { base.GetObjectData(info, context); }
-        public override string HelpLink { get { return base.HelpLink; } set { base.HelpLink = value; } }
         public override string Message { get { return base.Message; } }
-        public override string Source { get { return base.Source; } set { base.Source = value; } }
-        public override string StackTrace { get { return base.StackTrace; } }
     }
     /// <summary>Parser (stand-in).</summary>
     public class Parser
@@ -197,13 +191,7 @@ namespace NVelocity.Runtime.Parser
         public TokenMgrError(string message, int reason) : base(message) { }
         public TokenMgrError(bool EOFSeen, int lexState, int errorLine, int errorColumn, string errorAfter, char curChar, int reason) { }
         internal static string AddEscapes(string s) { return default(string); }
-        public override IDictionary Data { get { return base.Data; } }
-        public override global::System.Exception GetBaseException() { return base.GetBaseException(); }
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) { base.GetObjectData(info, context); }
-        public override string HelpLink { get { return base.HelpLink; } set { base.HelpLink = value; } }
         internal static string LexicalError(bool flag, int n1, int n2, int n3, string s, char c) { return default(string); }
         public override string Message { get { return base.Message; } }
-        public override string Source { get { return base.Source; } set { base.Source = value; } }
-        public override string StackTrace { get { return base.StackTrace; } }
     }
 }

@@ -35,13 +35,6 @@ namespace NVelocity.Util.Introspection
     {
         public AmbiguousException() { }
         public AmbiguousException(SerializationInfo info, StreamingContext context) : base(info, context) { }
-        public override IDictionary Data { get { return base.Data; } }
-        public override global::System.Exception GetBaseException() { return base.GetBaseException(); }
-        public override void GetObjectData(SerializationInfo info, StreamingContext context) { base.GetObjectData(info, context); }
-        public override string HelpLink { get { return base.HelpLink; } set { base.HelpLink = value; } }
-        public override string Message { get { return base.Message; } }
-        public override string Source { get { return base.Source; } set { base.Source = value; } }
-        public override string StackTrace { get { return base.StackTrace; } }
     }
     /// <summary>ClassMap (stand-in).</summary>
     public class ClassMap
