@@ -147,20 +147,22 @@ namespace NVelocity.Context
     /// <summary>VMContext (stand-in).</summary>
     public class VMContext : IContext, IInternalContextAdapter, IInternalEventContext, IInternalHousekeepingContext, IInternalWrapperContext, ICollection, IDictionary, IEnumerable
     {
-        public VMContext(IInternalContextAdapter inner, IRuntimeServices rsvc) { }
+        private Hashtable context = new Hashtable();
+        private IInternalContextAdapter innerContext;
+        public VMContext(IInternalContextAdapter inner, IRuntimeServices rsvc) { innerContext = inner; }
         public void Add(object key, object value) { }
         public void AddVMProxyArg(VMProxyArg vMProxyArg) { }
         public EventCartridge AttachEventCartridge(EventCartridge ec) { return default(EventCartridge); }
-        public IInternalContextAdapter BaseContext { get { return default(IInternalContextAdapter); } }
+        public IInternalContextAdapter BaseContext { get { return innerContext; } }
         public void Clear() { }
         public bool Contains(object key) { return default(bool); }
-        public bool ContainsKey(object key) { return default(bool); }
+        public bool ContainsKey(object key) { return context.ContainsKey(key); }
         public void CopyTo(Array array, int idx) { }
-        public int Count { get { return default(int); } }
+        public int Count { get { return context.Count; } }
         public global::NVelocity.Runtime.Resource.Resource CurrentResource { get; set; }
         public string CurrentTemplateName { get { return default(string); } }
         public EventCartridge EventCartridge { get { return default(EventCartridge); } }
-        public object Get(string key) { return default(object); }
+        public object Get(string key) { return context[key]; }
         public IDictionaryEnumerator GetEnumerator() { return default(IDictionaryEnumerator); }
         public IntrospectionCacheData ICacheGet(object key) { return default(IntrospectionCacheData); }
         public void ICachePut(object key, IntrospectionCacheData o) { }
@@ -170,11 +172,11 @@ namespace NVelocity.Context
         public bool IsReadOnly { get { return default(bool); } }
         public bool IsSynchronized { get { return default(bool); } }
         public object this[object key] { get { return default(object); } set { } }
-        public object[] Keys { get { return default(object[]); } }
+        public object[] Keys { get { object[] keys = new object[context.Count]; context.Keys.CopyTo(keys, 0); return keys; } }
         public void PopCurrentTemplateName() { }
         public void PushCurrentTemplateName(string s) { }
-        public object Put(string key, object value) { return default(object); }
-        public object Remove(object key) { return default(object); }
+        public object Put(string key, object value) { object old = context[key]; context[key] = value; return old; }
+        public object Remove(object key) { object old = context[key]; context.Remove(key); return old; }
         public object SyncRoot { get { return default(object); } }
         public object[] TemplateNameStack { get { return default(object[]); } }
         public ICollection Values { get { return default(ICollection); } }
