@@ -8,6 +8,7 @@ using NVelocity;
 using NVelocity.Context;
 using NVelocity.Context.Fakes;
 using NVelocity.Fakes;
+using NVelocity.Runtime.Resource.Fakes;
 using NVelocity.Util;
 using NVelocity.Util.Fakes;
 using Xunit;
@@ -55,6 +56,14 @@ namespace Tests
             Assert.Throws<NotImplementedException>(() => context.Get("a"));
 
             Assert.Equal(new[] { "IContext Put a 1", "IContext Get a", "IContext get_Count", "IContext Get a" }, calls);
+
+            // A property emulated as a field keeps what is set, when the behaviour gives a first value.
+            IInternalHousekeepingContext housekeeping = new StubIInternalHousekeepingContext { InstanceBehavior = StubBehaviors.DefaultValue };
+            var resource = new StubResource();
+            housekeeping.CurrentResource = resource;
+            Assert.Same(resource, housekeeping.CurrentResource);
+            housekeeping = new StubIInternalHousekeepingContext { InstanceBehavior = StubBehaviors.NotImplemented };
+            Assert.Throws<NotImplementedException>(() => housekeeping.CurrentResource);
         }
 
         /// <summary>

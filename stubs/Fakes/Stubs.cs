@@ -53,9 +53,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         void VoidResult<TStub>(TStub target, string name);
 
         /// <summary>
-        /// The first value of a property emulated as a field; false when the behaviour gives none.
+        /// The first value of a property of target emulated as a field; false when the behaviour gives none.
         /// </summary>
-        bool TryGetValue<TValue>(object name, out TValue value);
+        bool TryGetValue<TValue>(object target, out TValue value);
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
             {
             }
 
-            public bool TryGetValue<TValue>(object name, out TValue value)
+            public bool TryGetValue<TValue>(object target, out TValue value)
             {
                 value = default(TValue);
                 return true;
@@ -160,7 +160,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
                 throw new NotImplementedException(typeof(TStub).Name + "." + name);
             }
 
-            public bool TryGetValue<TValue>(object name, out TValue value)
+            public bool TryGetValue<TValue>(object target, out TValue value)
             {
                 value = default(TValue);
                 return false;
