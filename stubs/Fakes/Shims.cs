@@ -74,7 +74,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         /// <summary>
-        /// The behaviour in force for type: the one attached, else Current.
+        /// The behaviour in force: the one attached to the type, else Current.
         /// </summary>
         internal static IShimBehavior Resolve(IShimBehavior attached)
         {
