@@ -31,393 +31,359 @@ using NVelocity.Util.Introspection;
 namespace NVelocity.Runtime.Parser.Node
 {
     /// <summary>ASTAddNode (stand-in).</summary>
-    public class ASTAddNode : INode
+    public class ASTAddNode : SimpleNode
     {
-        public ASTAddNode(int id) { }
-        public ASTAddNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTAddNode(int id) : base(id) { }
+        public ASTAddNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTAndNode (stand-in).</summary>
-    public class ASTAndNode : INode
+    public class ASTAndNode : SimpleNode
     {
-        public ASTAndNode(int id) { }
-        public ASTAndNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTAndNode(int id) : base(id) { }
+        public ASTAndNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTAssignment (stand-in).</summary>
-    public class ASTAssignment : INode
+    public class ASTAssignment : SimpleNode
     {
-        public ASTAssignment(int id) { }
-        public ASTAssignment(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTAssignment(int id) : base(id) { }
+        public ASTAssignment(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTBlock (stand-in).</summary>
-    public class ASTBlock : INode
+    public class ASTBlock : SimpleNode
     {
-        public ASTBlock(int id) { }
-        public ASTBlock(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTBlock(int id) : base(id) { }
+        public ASTBlock(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTComment (stand-in).</summary>
-    public class ASTComment : INode
+    public class ASTComment : SimpleNode
     {
-        public ASTComment(int id) { }
-        public ASTComment(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTComment(int id) : base(id) { }
+        public ASTComment(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTDirective (stand-in).</summary>
-    public class ASTDirective : INode
+    public class ASTDirective : SimpleNode
     {
-        public ASTDirective(int id) { }
-        public ASTDirective(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public ASTDirective(int id) : base(id) { }
+        public ASTDirective(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
         public global::NVelocity.Runtime.Directive.Directive Directive { get; set; }
         public string DirectiveName { get; set; }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTDivNode (stand-in).</summary>
-    public class ASTDivNode : INode
+    public class ASTDivNode : SimpleNode
     {
-        public ASTDivNode(int id) { }
-        public ASTDivNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTDivNode(int id) : base(id) { }
+        public ASTDivNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTElseIfStatement (stand-in).</summary>
-    public class ASTElseIfStatement : INode
+    public class ASTElseIfStatement : SimpleNode
     {
-        public ASTElseIfStatement(int id) { }
-        public ASTElseIfStatement(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTElseIfStatement(int id) : base(id) { }
+        public ASTElseIfStatement(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTElseStatement (stand-in).</summary>
-    public class ASTElseStatement : INode
+    public class ASTElseStatement : SimpleNode
     {
-        public ASTElseStatement(int id) { }
-        public ASTElseStatement(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTElseStatement(int id) : base(id) { }
+        public ASTElseStatement(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTEQNode (stand-in).</summary>
-    public class ASTEQNode : INode
+    public class ASTEQNode : SimpleNode
     {
-        public ASTEQNode(int id) { }
-        public ASTEQNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTEQNode(int id) : base(id) { }
+        public ASTEQNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTEscape (stand-in).</summary>
-    public class ASTEscape : INode
+    public class ASTEscape : SimpleNode
     {
-        public ASTEscape(int id) { }
-        public ASTEscape(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTEscape(int id) : base(id) { }
+        public ASTEscape(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTEscapedDirective (stand-in).</summary>
-    public class ASTEscapedDirective : INode
+    public class ASTEscapedDirective : SimpleNode
     {
-        public ASTEscapedDirective(int id) { }
-        public ASTEscapedDirective(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTEscapedDirective(int id) : base(id) { }
+        public ASTEscapedDirective(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTExpression (stand-in).</summary>
-    public class ASTExpression : INode
+    public class ASTExpression : SimpleNode
     {
-        public ASTExpression(int id) { }
-        public ASTExpression(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTExpression(int id) : base(id) { }
+        public ASTExpression(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTFalse (stand-in).</summary>
-    public class ASTFalse : INode
+    public class ASTFalse : SimpleNode
     {
-        public ASTFalse(int id) { }
-        public ASTFalse(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTFalse(int id) : base(id) { }
+        public ASTFalse(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTGENode (stand-in).</summary>
-    public class ASTGENode : INode
+    public class ASTGENode : SimpleNode
     {
-        public ASTGENode(int id) { }
-        public ASTGENode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTGENode(int id) : base(id) { }
+        public ASTGENode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTGTNode (stand-in).</summary>
-    public class ASTGTNode : INode
+    public class ASTGTNode : SimpleNode
     {
-        public ASTGTNode(int id) { }
-        public ASTGTNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTGTNode(int id) : base(id) { }
+        public ASTGTNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTIdentifier (stand-in).</summary>
-    public class ASTIdentifier : INode
+    public class ASTIdentifier : SimpleNode
     {
-        public ASTIdentifier(int id) { }
-        public ASTIdentifier(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Execute(object o, IInternalContextAdapter context) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTIdentifier(int id) : base(id) { }
+        public ASTIdentifier(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Execute(object o, IInternalContextAdapter context) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
     }
     /// <summary>ASTIfStatement (stand-in).</summary>
-    public class ASTIfStatement : INode
+    public class ASTIfStatement : SimpleNode
     {
-        public ASTIfStatement(int id) { }
-        public ASTIfStatement(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTIfStatement(int id) : base(id) { }
+        public ASTIfStatement(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
         public void Process(IInternalContextAdapter internalContextAdapter, IParserVisitor parserVisitor) { }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTIncludeStatement (stand-in).</summary>
-    public class ASTIncludeStatement : INode
+    public class ASTIncludeStatement : SimpleNode
     {
-        public ASTIncludeStatement(int id) { }
-        public ASTIncludeStatement(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTIncludeStatement(int id) : base(id) { }
+        public ASTIncludeStatement(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTIntegerRange (stand-in).</summary>
-    public class ASTIntegerRange : INode
+    public class ASTIntegerRange : SimpleNode
     {
-        public ASTIntegerRange(int id) { }
-        public ASTIntegerRange(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTIntegerRange(int id) : base(id) { }
+        public ASTIntegerRange(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTLENode (stand-in).</summary>
-    public class ASTLENode : INode
+    public class ASTLENode : SimpleNode
     {
-        public ASTLENode(int id) { }
-        public ASTLENode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTLENode(int id) : base(id) { }
+        public ASTLENode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTLTNode (stand-in).</summary>
-    public class ASTLTNode : INode
+    public class ASTLTNode : SimpleNode
     {
-        public ASTLTNode(int id) { }
-        public ASTLTNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTLTNode(int id) : base(id) { }
+        public ASTLTNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTMap (stand-in).</summary>
-    public class ASTMap : INode
+    public class ASTMap : SimpleNode
     {
-        public ASTMap(int id) { }
-        public ASTMap(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTMap(int id) : base(id) { }
+        public ASTMap(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTMethod (stand-in).</summary>
-    public class ASTMethod : INode
+    public class ASTMethod : SimpleNode
     {
-        public ASTMethod(int id) { }
-        public ASTMethod(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Execute(object o, IInternalContextAdapter context) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTMethod(int id) : base(id) { }
+        public ASTMethod(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Execute(object o, IInternalContextAdapter context) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
     }
     /// <summary>ASTModNode (stand-in).</summary>
-    public class ASTModNode : INode
+    public class ASTModNode : SimpleNode
     {
-        public ASTModNode(int id) { }
-        public ASTModNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTModNode(int id) : base(id) { }
+        public ASTModNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTMulNode (stand-in).</summary>
-    public class ASTMulNode : INode
+    public class ASTMulNode : SimpleNode
     {
-        public ASTMulNode(int id) { }
-        public ASTMulNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTMulNode(int id) : base(id) { }
+        public ASTMulNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTNENode (stand-in).</summary>
-    public class ASTNENode : INode
+    public class ASTNENode : SimpleNode
     {
-        public ASTNENode(int id) { }
-        public ASTNENode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTNENode(int id) : base(id) { }
+        public ASTNENode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
     }
     /// <summary>ASTNotNode (stand-in).</summary>
-    public class ASTNotNode : INode
+    public class ASTNotNode : SimpleNode
     {
-        public ASTNotNode(int id) { }
-        public ASTNotNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTNotNode(int id) : base(id) { }
+        public ASTNotNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTNumberLiteral (stand-in).</summary>
-    public class ASTNumberLiteral : INode
+    public class ASTNumberLiteral : SimpleNode
     {
-        public ASTNumberLiteral(int maxSize) { }
-        public ASTNumberLiteral(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTNumberLiteral(int maxSize) : base(maxSize) { }
+        public ASTNumberLiteral(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTObjectArray (stand-in).</summary>
-    public class ASTObjectArray : INode
+    public class ASTObjectArray : SimpleNode
     {
-        public ASTObjectArray(int maxSize) { }
-        public ASTObjectArray(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTObjectArray(int maxSize) : base(maxSize) { }
+        public ASTObjectArray(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTOrNode (stand-in).</summary>
-    public class ASTOrNode : INode
+    public class ASTOrNode : SimpleNode
     {
-        public ASTOrNode(int maxSize) { }
-        public ASTOrNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTOrNode(int maxSize) : base(maxSize) { }
+        public ASTOrNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTParameters (stand-in).</summary>
-    public class ASTParameters : INode
+    public class ASTParameters : SimpleNode
     {
-        public ASTParameters(int maxSize) { }
-        public ASTParameters(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public ASTParameters(int maxSize) : base(maxSize) { }
+        public ASTParameters(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTprocess (stand-in).</summary>
-    public class ASTprocess : INode
+    public class ASTprocess : SimpleNode
     {
-        public ASTprocess(int id) { }
-        public ASTprocess(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTprocess(int id) : base(id) { }
+        public ASTprocess(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTReference (stand-in).</summary>
-    public class ASTReference : INode
+    public class ASTReference : SimpleNode
     {
-        public ASTReference(int maxSize) { }
-        public ASTReference(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public object Execute(object o, IInternalContextAdapter context) { return default(object); }
+        public ASTReference(int maxSize) : base(maxSize) { }
+        public ASTReference(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Execute(object o, IInternalContextAdapter context) { return default(object); }
         public object GetVariableValue(IContext context, string s) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public string Literal { get { return default(string); } }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
+        public override string Literal { get { return default(string); } }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
         protected string Root { get { return default(string); } }
         public string RootString { get { return default(string); } }
         public void SetLiteral(string s) { }
         public bool SetValue(IInternalContextAdapter internalContextAdapter, object obj) { return default(bool); }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTSetDirective (stand-in).</summary>
-    public class ASTSetDirective : INode
+    public class ASTSetDirective : SimpleNode
     {
-        public ASTSetDirective(int maxSize) { }
-        public ASTSetDirective(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
+        public ASTSetDirective(int maxSize) : base(maxSize) { }
+        public ASTSetDirective(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
         protected ASTReference LeftHandSide { get { return default(ASTReference); } }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
         protected INode RightHandSide { get { return default(INode); } }
     }
     /// <summary>ASTStringLiteral (stand-in).</summary>
-    public class ASTStringLiteral : INode
+    public class ASTStringLiteral : SimpleNode
     {
-        public ASTStringLiteral(int maxSize) { }
-        public ASTStringLiteral(global::NVelocity.Runtime.Parser.Parser p, int id) { }
+        public ASTStringLiteral(int maxSize) : base(maxSize) { }
+        public ASTStringLiteral(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
         static ASTStringLiteral() { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
         protected bool AssertDictionaryString(string s, bool flag) { return default(bool); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
         protected object InterpolateDictionaryString(string s) { return default(object); }
         protected bool IsDictionaryString(string s) { return default(bool); }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTSubtractNode (stand-in).</summary>
-    public class ASTSubtractNode : INode
+    public class ASTSubtractNode : SimpleNode
     {
-        public ASTSubtractNode(int id) { }
-        public ASTSubtractNode(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTSubtractNode(int id) : base(id) { }
+        public ASTSubtractNode(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTText (stand-in).</summary>
-    public class ASTText : INode
+    public class ASTText : SimpleNode
     {
-        public ASTText(int id) { }
-        public ASTText(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public object Init(IInternalContextAdapter context, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTText(int id) : base(id) { }
+        public ASTText(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override object Init(IInternalContextAdapter context, object data) { return default(object); }
         public bool Render(IInternalContextAdapter internalContextAdapter, TextWriter textWriter) { return default(bool); }
     }
     /// <summary>ASTTrue (stand-in).</summary>
-    public class ASTTrue : INode
+    public class ASTTrue : SimpleNode
     {
-        public ASTTrue(int id) { }
-        public ASTTrue(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public bool Evaluate(IInternalContextAdapter context) { return default(bool); }
-        public virtual string Literal { get { return default(string); } }
-        public object Value(IInternalContextAdapter context) { return default(object); }
+        public ASTTrue(int id) : base(id) { }
+        public ASTTrue(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
+        public override bool Evaluate(IInternalContextAdapter context) { return default(bool); }
+        public override object Value(IInternalContextAdapter context) { return default(object); }
     }
     /// <summary>ASTVariable (stand-in).</summary>
-    public class ASTVariable : INode
+    public class ASTVariable : SimpleNode
     {
-        public ASTVariable(int id) { }
-        public ASTVariable(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTVariable(int id) : base(id) { }
+        public ASTVariable(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>ASTWord (stand-in).</summary>
-    public class ASTWord : INode
+    public class ASTWord : SimpleNode
     {
-        public ASTWord(int id) { }
-        public ASTWord(global::NVelocity.Runtime.Parser.Parser p, int id) { }
-        public object Accept(IParserVisitor visitor, object data) { return default(object); }
-        public virtual string Literal { get { return default(string); } }
+        public ASTWord(int id) : base(id) { }
+        public ASTWord(global::NVelocity.Runtime.Parser.Parser p, int id) : base(p, id) { }
+        public override object Accept(IParserVisitor visitor, object data) { return default(object); }
     }
     /// <summary>INode (stand-in).</summary>
     public interface INode
@@ -470,7 +436,7 @@ namespace NVelocity.Runtime.Parser.Node
         public object Execute(object o) { return default(object); }
     }
     /// <summary>SimpleNode (stand-in).</summary>
-    public class SimpleNode
+    public class SimpleNode : INode
     {
         public SimpleNode(int i) { }
         public SimpleNode(global::NVelocity.Runtime.Parser.Parser p, int i) { }
