@@ -11,7 +11,9 @@ namespace Tests
         [Fact]
         public void ChineseCapGivesInitialsAndKeepsAscii()
         {
-            Assert.Equal("zgab1r", new PinyinInitials().ChineseCap("中国ab1人"));
+            var initials = new PinyinInitials();
+            Assert.Equal("zgab1r", initials.ChineseCap("中国ab1人"));
+            Assert.Equal("gz", initials.ChineseCap("广州"));
         }
     }
 }

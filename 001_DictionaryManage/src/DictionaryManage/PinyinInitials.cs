@@ -24,6 +24,7 @@ namespace DictionaryManage
         {
             byte[] b = new Byte[2];
             long Intstr;
+            Capstr = "";
             for (int i = 0; i <= ChineseStr.Length - 1; i++)
             {
 
