@@ -92,6 +92,7 @@ namespace Tests
             x.Add("name", "x");
             new MiteZa.DB.SqlCore(MiteZa.Config.DBConfig.DBList[1]).Insert("[admin]", x);
             Assert.Equal("x", new SelectORM<admin>("").Page(dbkey: "Access", ajaxs: 0).dt.Rows[0]["name"]);
+            Assert.Equal("x", new SelectORM<admin>("Access").Page(ajaxs: 0).dt.Rows[0]["name"]);
             Assert.Equal("MSSql", MiteZa.Config.DBConfig.Key);
 
             // cacheTime and Select's time keep the result: the deleted rows still show

@@ -235,7 +235,7 @@ namespace F.Orm.Exec
         public Page Page(int x = 15, string px = "id desc", int zcount = 0, string page = "page", int stat = 3, int cn = 1, int pageStep = 6, string dbkey = "", int ajaxs = -1, int cacheTime = 0)
         {
             basee.SQL = GetSql();
-            return PageObjct.FPage(basee.SQL, x, px, zcount, page, stat, cn, pageStep, dbkey, ajaxs, 
+            return PageObjct.FPage(basee.SQL, x, px, zcount, page, stat, cn, pageStep, string.IsNullOrEmpty(dbkey) ? dbKey : dbkey, ajaxs, 
                  basee.fh, cacheTime);
         }
 
