@@ -116,6 +116,9 @@ namespace Tests
         public void FromSqlOnTheCurrentSource()
         {
             FQueryTests.NewDb();
+            // Page size 0 on no rows: no page and no links.
+            Request("");
+            Assert.DoesNotContain("<a ", new DataTablePage(0).PageSql("SELECT [id],[name] FROM [admin]", 0, new Repeater()));
             for (int i = 1; i <= 23; i++)
             {
                 ("INSERT INTO [admin] ([name]) VALUES ('a" + i + "')").FAnd();

@@ -34,9 +34,9 @@ namespace Tests
         public void OraclePagesAndCount()
         {
             PageSQL p = For(DBType.Oracle);
-            Assert.Equal(" SELECT * FROM (" + Sql + ") T where rownum<=5 ORDER BY id ", p.Page(23, 5, 1, Sql, "id"));
-            Assert.Equal(" SELECT * FROM  (  SELECT * FROM (   SELECT *  FROM (" + Sql + ") T where rownum<=10  ORDER BY id DESC  ) T where rownum<=5  ORDER BY id  ) T  ORDER BY id ", p.Page(23, 5, 2, Sql, "id"));
-            Assert.Equal(" SELECT * FROM  (  SELECT * FROM (" + Sql + ") T where rownum<=20  ORDER BY id DESC  ) T  where rownum<=5  ORDER BY id ", p.Page(23, 5, 4, Sql, "id"));
+            Assert.Equal(" SELECT * FROM (SELECT * FROM (" + Sql + ") T ORDER BY id) T where rownum<=5 ORDER BY id ", p.Page(23, 5, 1, Sql, "id"));
+            Assert.Equal(" SELECT * FROM  (  SELECT * FROM (   SELECT *  FROM (SELECT * FROM (" + Sql + ") T ORDER BY id) T where rownum<=10  ORDER BY id DESC  ) T where rownum<=5  ORDER BY id  ) T  ORDER BY id ", p.Page(23, 5, 2, Sql, "id"));
+            Assert.Equal(" SELECT * FROM  (  SELECT * FROM (SELECT * FROM (" + Sql + ") T ORDER BY id) T where rownum<=20  ORDER BY id DESC  ) T  where rownum<=5  ORDER BY id ", p.Page(23, 5, 4, Sql, "id"));
             Assert.Equal(" SELECT * FROM  (  SELECT * FROM (" + Sql + ") T where rownum<=23  ORDER BY id DESC  ) T where rownum<=3  ORDER BY id ", p.Page(23, 5, 5, Sql, "id"));
             Assert.Equal(p.Page(23, 5, 5, Sql, "id"), p.Page(23, 5, 9, Sql, "id"));
             Assert.Equal("SELECT COUNT(*) AS RecordCount FROM (" + Sql + ") T", p.PageConut(Sql));

@@ -56,7 +56,7 @@ namespace MiteZa.Other
             }
 
             _pageSize = _pageSize == 0 ? _recordCount : _pageSize;//当为0时取全部
-            int _pageCount = (_recordCount + _pageSize - 1) / _pageSize;
+            int _pageCount = _pageSize == 0 ? 0 : (_recordCount + _pageSize - 1) / _pageSize;
 
             if (_pageIndex < 1)
             {
@@ -79,7 +79,7 @@ namespace MiteZa.Other
                 }
                 else if (ModelSql.DBType == Enum.DB.DBType.Oracle)
                 {
-                    SQL.AppendFormat(" SELECT * FROM ({0}) T where rownum<={1}", _safeSql, _pageSize);
+                    SQL.AppendFormat(" SELECT * FROM (SELECT * FROM ({0}) T ORDER BY {1}) T where rownum<={2}", _safeSql, orderName_ASC.ToString(), _pageSize);
                     SQL.AppendFormat(" ORDER BY {0} ", orderName_ASC.ToString());
                 }
             }
@@ -126,7 +126,7 @@ namespace MiteZa.Other
                     SQL.Append(" SELECT * FROM ");
                     SQL.Append(" ( ");
                     SQL.AppendFormat(" SELECT * FROM (  ");
-                    SQL.AppendFormat(" SELECT *  FROM ({0}) T where rownum<={1} ", _safeSql, (_pageSize * _pageIndex));
+                    SQL.AppendFormat(" SELECT *  FROM (SELECT * FROM ({0}) T ORDER BY {1}) T where rownum<={2} ", _safeSql, orderName_ASC.ToString(), (_pageSize * _pageIndex));
                     SQL.AppendFormat(" ORDER BY {0} ", orderName_DESC.ToString());
                     SQL.AppendFormat(" ) T where rownum<={0} ", (_pageSize));
                     SQL.AppendFormat(" ORDER BY {0} ", orderName_ASC.ToString());
@@ -151,7 +151,7 @@ namespace MiteZa.Other
                 {
                     SQL.AppendFormat(" SELECT * FROM ");
                     SQL.Append(" ( ");
-                    SQL.AppendFormat(" SELECT * FROM ({0}) T where rownum<={1} ", _safeSql, (_pageSize) * (_pageIndex));
+                    SQL.AppendFormat(" SELECT * FROM (SELECT * FROM ({0}) T ORDER BY {1}) T where rownum<={2} ", _safeSql, orderName_ASC.ToString(), (_pageSize) * (_pageIndex));
                     SQL.AppendFormat(" ORDER BY {0} ", orderName_DESC.ToString());
                     SQL.Append(" ) T ");
                     SQL.AppendFormat(" where rownum<={0} ", _pageSize);

@@ -15,7 +15,7 @@ namespace Evvizo.ConvertTO
         /// <returns></returns>
         public static int PageCount(int count, int size)
         {
-            return (count + size - 1) / size;
+            return size == 0 ? 0 : (count + size - 1) / size;
         }
     }
 }
