@@ -72,6 +72,8 @@ namespace Tests
             Assert.Equal(1, "[admin]".FDelete("name='a'"));
             Assert.Equal(1, new FQueryModel().FTable("[admin]").FWhere("name='b'").FDelete());
             Assert.Equal(new[] { "d" }, "SELECT TOP 5 [name] FROM [admin]".Fselect().Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            Assert.Equal(1, Hash("name", "f").Finsert("[admin]"));
+            Assert.Equal(1, new FQueryModel().FTable("[admin]").FDelete("name='f'"));
             Assert.Equal(1, Hash("name", "e").Finsert("[admin]"));
             Assert.Equal(2, "[admin]".FDelete(""));
             Assert.Equal(0, "SELECT COUNT(*) FROM [admin]".Fselect_Int());

@@ -189,7 +189,7 @@ namespace System
         public static int FDelete(this FQueryModel fqm, string where)
         {
             SqlCore core = new SqlCore(fqm.sqlDB);
-            return core.Delete(fqm.Sql, where);
+            return core.Delete(fqm.table.FIsNullOrEmpty() ? fqm.Sql : fqm.table, where);
         }
         /// <summary>
         /// 删除
