@@ -77,6 +77,9 @@ namespace Tests
             Assert.Equal(DateTime.MinValue, "x".FToTime(DateTime.MinValue));
             Assert.Equal("20200102030405", "2020-01-02 03:04:05".FToTime("yyyyMMddHHmmss"));
             Assert.Equal("202001020304050000", "2020-01-02 03:04:05".FToTime(""));
+            DateTime ms = new DateTime(2020, 1, 2, 3, 4, 5, 678);
+            Assert.Equal("202001020304056780", ms.FToTime(""));
+            Assert.Equal(ms, ms.FToTime(DateTime.MinValue));
             Assert.Equal("", "x".FToTime("yyyy"));
             Assert.Equal("bad", "x".FToTime("yyyy", "bad"));
             Assert.Equal(new[] { 'a', 'b' }, "ab".FToChar());

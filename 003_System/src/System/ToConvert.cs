@@ -172,7 +172,7 @@ namespace System
         {
             try
             {
-                return DateTime.Parse(value.ToString());
+                return value is DateTime ? (DateTime)value : DateTime.Parse(value.ToString());
             }
             catch (Exception)
             {
@@ -204,7 +204,7 @@ namespace System
                 {
                     str = "yyyyMMddHHmmssffff";
                 }
-                return DateTime.Parse(value.ToString()).ToString(str);
+                return (value is DateTime ? (DateTime)value : DateTime.Parse(value.ToString())).ToString(str);
             }
             catch (Exception)
             {
