@@ -107,6 +107,13 @@ namespace Tests
             }
             Assert.Contains("<span id=\"lbl\"></span>", Run("__VIEWSTATE=&__VIEWSTATE_KEY=0"));
             Assert.Contains("<span id=\"lbl\">kept</span>", Run("__VIEWSTATE=&__VIEWSTATE_KEY=5"));
+
+            // Request 1's slot now holds request 16, whose number also starts with "1".
+            for (int i = 8; i <= 16; i++)
+            {
+                Run(null);
+            }
+            Assert.Contains("<span id=\"lbl\"></span>", Run("__VIEWSTATE=&__VIEWSTATE_KEY=1"));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Evvizo
         System.Web.HttpContext ohttpcontext = null;
 
         /// <summary>
-        /// Created on first load or save and reused for every later call on this shared instance.
+        /// Created on first load or save and reused for every later call on this instance.
         /// </summary>
         LosFormatter _formatter = null;
 
@@ -73,11 +73,16 @@ namespace Evvizo
             // The array lives in Session, so each user has their own ring of slots.
             ViewStates = (string[])ohttpcontext.Session[VIEWSTATE_SESSION_OBJ];
 
+            // The slot still holds this request only if fewer saves than the slot count followed it.
+            object oCount = ohttpcontext.Session[VIEWSTATE_PAGE_COUNT];
+            if (oCount == null || lreqNo > (long)oCount || (long)oCount - lreqNo >= (long)_VIEWSTATE_NUM_PAGES)
+                return null;
+
             //回收桶內的 ViewState
             lgtno = lreqNo.ToString();
             // Each slot holds the request number followed by the serialized state, and only a
             // matching prefix counts. With 5 slots, request 7 goes to slot 2, and a slot already
-            // overwritten by request 12 fails this check.
+            // overwritten by request 12 is rejected above.
             if (lgtno == ViewStates[sRecyclePage].Substring(0, lgtno.Length))
             {
                 // Strips the number prefix so only the LosFormatter text remains.
@@ -88,34 +93,23 @@ namespace Evvizo
         }
 
         /// <summary>
-        /// One instance shared by all requests. Only the context is replaced on each call, so the
-        /// ViewStates field is shared across threads.
-        /// </summary>
-        private static clViewStateMng ovs = null;
-
-        /// <summary>
         /// 取得 ViewState 管理物件
         /// </summary>
         /// <returns></returns>
         internal static clViewStateMng GetViewStateMng()
         {
-            // The settings are applied once, on first creation only.
-            if (ovs == null)
-            {
-                ovs = new clViewStateMng();
+            // The settings are applied to a new instance on every call.
+            clViewStateMng oNew = new clViewStateMng();
 
-                ovs._VIEWSTATE_SAVE_TYPE = enumSaveType.Session;
-                ovs.VIEWSTATE_FIELD_NAME = "__VIEWSTATE_KEY";
-                // Five slots, so only the five most recent saves in a session can be read back.
-                ovs._VIEWSTATE_NUM_PAGES = System.Convert.ToByte(5);
+            oNew._VIEWSTATE_SAVE_TYPE = enumSaveType.Session;
+            oNew.VIEWSTATE_FIELD_NAME = "__VIEWSTATE_KEY";
+            // Five slots, so only the five most recent saves in a session can be read back.
+            oNew._VIEWSTATE_NUM_PAGES = System.Convert.ToByte(5);
 
-            }
+            // Set to the context of the request that asked for this instance.
+            oNew.ohttpcontext = System.Web.HttpContext.Current;
 
-            // Refreshed on every call because the cached instance outlives the request that
-            // created it.
-            ovs.ohttpcontext = System.Web.HttpContext.Current;
-
-            return ovs;
+            return oNew;
         }
 
         /// <summary>
