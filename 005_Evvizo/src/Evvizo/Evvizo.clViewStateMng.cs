@@ -63,7 +63,7 @@ namespace Evvizo
                 return null;
 
             //回收池代號 需要介於 0~4
-            sRecyclePage = (short)(lreqNo % (long)_VIEWSTATE_NUM_PAGES);
+            sRecyclePage = (short)(lreqNo % _VIEWSTATE_NUM_PAGES);
 
             // No array stored yet in this session, so nothing has been saved and there is nothing
             // to return.
@@ -75,7 +75,7 @@ namespace Evvizo
 
             // The slot still holds this request only if fewer saves than the slot count followed it.
             object oCount = ohttpcontext.Session[VIEWSTATE_PAGE_COUNT];
-            if (oCount == null || lreqNo > (long)oCount || (long)oCount - lreqNo >= (long)_VIEWSTATE_NUM_PAGES)
+            if (oCount == null || lreqNo > (long)oCount || (long)oCount - lreqNo >= _VIEWSTATE_NUM_PAGES)
                 return null;
 
             //回收桶內的 ViewState
@@ -104,7 +104,7 @@ namespace Evvizo
             oNew._VIEWSTATE_SAVE_TYPE = enumSaveType.Session;
             oNew.VIEWSTATE_FIELD_NAME = "__VIEWSTATE_KEY";
             // Five slots, so only the five most recent saves in a session can be read back.
-            oNew._VIEWSTATE_NUM_PAGES = System.Convert.ToByte(5);
+            oNew._VIEWSTATE_NUM_PAGES = 5;
 
             // Set to the context of the request that asked for this instance.
             oNew.ohttpcontext = System.Web.HttpContext.Current;
@@ -184,7 +184,7 @@ namespace Evvizo
             lgRequestNo = (long)(ohttpcontext.Session[VIEWSTATE_PAGE_COUNT]);
 
             //回收池代號 需要介於 0~4
-            sRecyclePage = (short)(lgRequestNo % (long)_VIEWSTATE_NUM_PAGES);
+            sRecyclePage = (short)(lgRequestNo % _VIEWSTATE_NUM_PAGES);
 
             if ((ohttpcontext.Session[VIEWSTATE_SESSION_OBJ] == null))
             {
