@@ -422,25 +422,25 @@ namespace Evvizo.Web
             // The page number is taken from the request key named by page, with "1" as the
             // default. The indexpages override takes precedence and is cleared once it has been
             // used.
-            int i7 = 1;
+            int pageindex = 1;
             if (indexpages == 0)
             {
-                i7 = Objects.FToInt(Strings.FRequest(page, "1"), 1);
+                pageindex = Objects.FToInt(Strings.FRequest(page, "1"), 1);
             }
             else
             {
-                i7 = indexpages;
+                pageindex = indexpages;
                 indexpages = 0;
             }
 
-            int i = 0;
+            int count = 0;
 
             // The total count is cached under a key made from the SQL text, page size, key name,
             // skin and language. A cached value is read back only if one was stored earlier.
             string qcacheid = "DataTablePage" + sql + x + page + stat + cn;
             if (Evvizo.Other.Caches.isReadCahe(qcacheid))
             {
-                i = (int)Evvizo.Other.Caches.ReadCahe(qcacheid);
+                count = (int)Evvizo.Other.Caches.ReadCahe(qcacheid);
             }
             else
             {
@@ -453,45 +453,42 @@ namespace Evvizo.Web
                 {
                     Config_SQL.ExecKey = execkey;
                 }
-                string sw = PageSQL.PageConut(sql);
+                string countSql = PageSQL.PageConut(sql);
 
                 if (!"".Equals(execkey))
                 {
                     Config_SQL.ExecKey = execkey;
                 }
-                i = Strings.FSelectInt(sw);
+                count = Strings.FSelectInt(countSql);
                 // Only counts of 1,000,000 or more are cached. Smaller totals are counted again on
                 // every request.
-                if (i >= 1000000)
+                if (count >= 1000000)
                 {
 
-                    Evvizo.Other.Caches.SevaCacheX(qcacheid, i, Config.CachesOutTime);
+                    Evvizo.Other.Caches.SevaCacheX(qcacheid, count, Config.CachesOutTime);
                 }
 
             }
 
-            int i2 = x;
-            int i3 = Evvizo.ConvertTO.Nums.PageCount(i, x);
+            int pagecount = Evvizo.ConvertTO.Nums.PageCount(count, x);
             // The upper clamp runs before the lower one, so the result is always at least 1.
             // Example: with 0 rows and 0 pages, 5 is lowered to 0 and then raised to 1. With 12
             // pages, 15 becomes 12.
-            if (i7 > i3)
+            if (pageindex > pagecount)
             {
-                i7 = i3;
+                pageindex = pagecount;
             }
-            if (i7 < 1)
+            if (pageindex < 1)
             {
-                i7 = 1;
+                pageindex = 1;
             }
-            int i1 = i7;
-            string s5 = page;
 
 
 
             // This must run before pagest, because it resets the First/Previous/Next/Last labels
             // and the step for the chosen language. The language must be 1, 2 or 3, because any
             // other value gives a null template, and pagest then calls Replace on that null.
-            string s6 = GetHtml(cn);
+            string pageHtml = GetHtml(cn);
 
             if (!"".Equals(execkey))
             {
@@ -499,12 +496,12 @@ namespace Evvizo.Web
             }
             // The page query is built from the total count, the page size, the clamped page
             // number, the SQL text and the sort column px.
-            string jsks = PageSQL.Page(i, x, i7, sql, px);
+            string pageSql = PageSQL.Page(count, x, pageindex, sql, px);
             if (!"".Equals(execkey))
             {
                 Config_SQL.ExecKey = execkey;
             }
-            DataTable dtsql = Strings.FSelect(jsks);
+            DataTable dtsql = Strings.FSelect(pageSql);
 
             // The same table is kept in RunDt and bound to the Repeater, so both reflect the page
             // that was just rendered.
@@ -515,8 +512,7 @@ namespace Evvizo.Web
 
             // Arguments in order: output type, suffix, total rows, rows per page, current page,
             // page count, request key, template, skin, AJAX.
-            string ypys = pagest(fuinde, houtzhui, i, i2, i1, i3, s5, s6, stat, ajaxs);
-            return ypys;
+            return pagest(fuinde, houtzhui, count, x, pageindex, pagecount, page, pageHtml, stat, ajaxs);
         }
         #endregion
 
@@ -663,26 +659,26 @@ namespace Evvizo.Web
             string execkey = Config_SQL.ExecKey;
             // Like PirPage, but it binds no control: the page rows are left in RunDt and only the
             // navigation HTML is returned.
-            int i7 = 1;
+            int pageindex = 1;
             if (indexpages == 0)
             {
                 // A non-empty urlcs names the request key that supplies the page number. The page
                 // argument is still used for the cache key and the link key.
                 if ("".Equals(urlcs)) {
-                    i7 = Objects.FToInt(Strings.FRequest(page, "1"), 1);
+                    pageindex = Objects.FToInt(Strings.FRequest(page, "1"), 1);
                 }
                 else
                 {
-                    i7 = Objects.FToInt(Strings.FRequest(urlcs, "1"), 1);
+                    pageindex = Objects.FToInt(Strings.FRequest(urlcs, "1"), 1);
                 }
             }
             else
             {
-                i7 = indexpages;
+                pageindex = indexpages;
                 indexpages = 0;
             }
 
-            int i = 0;
+            int count = 0;
 
             string qcacheid = "DataTablePage" + sql + x + page + stat + cn;
             if (Fh != null)
@@ -694,11 +690,11 @@ namespace Evvizo.Web
             }
             if (zcount != 0)
             {
-                i = zcount > 0 ? zcount : 0;
+                count = zcount > 0 ? zcount : 0;
             }
             else if (Evvizo.Other.Caches.isReadCahe(qcacheid))
             {
-                i = (int)Evvizo.Other.Caches.ReadCahe(qcacheid);
+                count = (int)Evvizo.Other.Caches.ReadCahe(qcacheid);
             }
             else
             {
@@ -708,37 +704,34 @@ namespace Evvizo.Web
                 {
                     Config_SQL.ExecKey = execkey;
                 }
-                string sw = PageSQL.PageConut(sql);
+                string countSql = PageSQL.PageConut(sql);
 
                 if (!"".Equals(execkey))
                 {
                     Config_SQL.ExecKey = execkey;
                 }
-                i = Fh == null ? Strings.FSelectInt(sw) : Objects.FToInt(F.Orm.Exec.FSQL.FSelModel(sw, Fh, 0, "").dt.Rows[0][0], 0);
-                if (i >= 1000000)
+                count = Fh == null ? Strings.FSelectInt(countSql) : Objects.FToInt(F.Orm.Exec.FSQL.FSelModel(countSql, Fh, 0, "").dt.Rows[0][0], 0);
+                if (count >= 1000000)
                 {
 
-                    Evvizo.Other.Caches.SevaCacheX(qcacheid, i, Config.CachesOutTime);
+                    Evvizo.Other.Caches.SevaCacheX(qcacheid, count, Config.CachesOutTime);
                 }
 
             }
 
-            int i2 = x;
-            int i3 = Evvizo.ConvertTO.Nums.PageCount(i, x);
-            if (i7 > i3)
+            int pagecount = Evvizo.ConvertTO.Nums.PageCount(count, x);
+            if (pageindex > pagecount)
             {
-                i7 = i3;
+                pageindex = pagecount;
             }
-            if (i7 < 1)
+            if (pageindex < 1)
             {
-                i7 = 1;
+                pageindex = 1;
             }
-            int i1 = i7;
-            string s5 = page;
 
 
 
-            string s6 = GetHtml(cn);
+            string pageHtml = GetHtml(cn);
             if (pageStep > 0)
             {
                 _JyshiPageStep = pageStep;
@@ -747,16 +740,15 @@ namespace Evvizo.Web
             {
                 Config_SQL.ExecKey = execkey;
             }
-            string jsks = PageSQL.Page(i, x, i7, sql, px);
+            string pageSql = PageSQL.Page(count, x, pageindex, sql, px);
             if (!"".Equals(execkey))
             {
                 Config_SQL.ExecKey = execkey;
             }
-            DataTable dtsql = Fh == null ? Strings.FSelect(jsks) : F.Orm.Exec.FSQL.FSelModel(jsks, Fh, 0, "").dt;
+            DataTable dtsql = Fh == null ? Strings.FSelect(pageSql) : F.Orm.Exec.FSQL.FSelModel(pageSql, Fh, 0, "").dt;
             RunDt = dtsql;
 
-            string ypys = pagest(fuinde, houtzhui, i, i2, i1, i3, s5, s6, stat, ajaxs);
-            return ypys;
+            return pagest(fuinde, houtzhui, count, x, pageindex, pagecount, page, pageHtml, stat, ajaxs);
 
         }
 
@@ -972,44 +964,41 @@ namespace Evvizo.Web
         {
             // The in-memory version: the total is the table's row count, so no count query or
             // cache is involved.
-            int i5 = 1;
+            int pageindex = 1;
             if (indexpages == 0)
             {
-                i5 = Objects.FToInt(Strings.FRequest(page, "1"), 1);
+                pageindex = Objects.FToInt(Strings.FRequest(page, "1"), 1);
             }
             else
             {
-                i5 = indexpages;
+                pageindex = indexpages;
                 indexpages = 0;
             }
 
-            int i = dte.Rows.Count;
-            int i2 = x;
+            int count = dte.Rows.Count;
             // The page count comes from the full table, and the requested page is clamped to
             // 1..page count before slicing. Example: 95 rows at 10 per page gives pages 1..10.
-            int i3 = Evvizo.ConvertTO.Nums.PageCount(i, x);
-            if (i5 > i3)
+            int pagecount = Evvizo.ConvertTO.Nums.PageCount(count, x);
+            if (pageindex > pagecount)
             {
-                i5 = i3;
+                pageindex = pagecount;
             }
-            if (i5 < 1)
+            if (pageindex < 1)
             {
-                i5 = 1;
+                pageindex = 1;
             }
-            int i1 = i5;
-            string s5 = page;
 
 
 
             // This must run before pagest, for the same label reset as in PirPage. The language
             // must be 1, 2 or 3.
-            string s6 = GetHtml(cn);
+            string pageHtml = GetHtml(cn);
 
             //获取分页数据
 
 
 
-            DataTable dtsql = Evvizo.ConvertTO.DataTables.DtPage(dte, i5, x);
+            DataTable dtsql = Evvizo.ConvertTO.DataTables.DtPage(dte, pageindex, x);
 
             // RunDt and the Repeater receive only the slice for the current page, not the whole
             // input table.
@@ -1017,8 +1006,7 @@ namespace Evvizo.Web
             Repeater1.DataSource = dtsql;
             Repeater1.DataBind();
 
-            string ypys = pagest(fuinde, houtzhui, i, i2, i1, i3, s5, s6, stat, ajaxs);
-            return ypys;
+            return pagest(fuinde, houtzhui, count, x, pageindex, pagecount, page, pageHtml, stat, ajaxs);
         }
         #endregion
 
