@@ -29,7 +29,7 @@ namespace DictionaryManage
             {
 
 
-                string t = ChineseStr.Substring(i, 1).ToString();
+                string t = ChineseStr.Substring(i, 1);
                 // Encoding.Default follows the machine's ANSI code page, so the same character can
                 // give other bytes on another machine.
                 b = System.Text.Encoding.Default.GetBytes(t);
@@ -38,11 +38,11 @@ namespace DictionaryManage
                 // through unchanged.
                 if (b.Length == 2)//仅有两位数，是汉字
                 {
-                    int i1 = (short)(b[0]);
-                    int i2 = (short)(b[1]);
+                    int high = b[0];
+                    int low = b[1];
                     // Puts both bytes into one number for the range lookup, for example 0xB0 0xA1
                     // gives 176*256+161 = 45217, which falls in "a".
-                    Intstr = i1 * 256 + i2;
+                    Intstr = high * 256 + low;
                     // The ranges are in ascending order and no range gives i, u or v. Codes
                     // outside every range, such as 53641 to 53688, leave CapStr empty, so they add
                     // nothing to the result.
