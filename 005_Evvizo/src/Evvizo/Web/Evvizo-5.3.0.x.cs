@@ -119,7 +119,7 @@ namespace Evvizo.Web
             if (fuinde == 1)
             {
                 //静态地址
-                b += HttpContext.Current.Request.Url.AbsoluteUri.ToString().Replace("?" + HttpContext.Current.Request.QueryString.ToString(), "");
+                b += HttpContext.Current.Request.Url.AbsoluteUri.Replace("?" + HttpContext.Current.Request.QueryString.ToString(), "");
 
                 //参数
                 int o = 0;
