@@ -6,7 +6,7 @@
         // The example's tables come from the schema, with a few admin rows, on the first start.
         if (!System.IO.File.Exists(Server.MapPath("~/App_Data/test1.sqlite")))
         {
-            System.FQuery.FAnd(System.IO.File.ReadAllText(Server.MapPath("~/../004_Model/schema.sql")));
+            System.FQuery.FAnd(System.IO.File.ReadAllText(Server.MapPath("~/../Framework/Model/schema.sql")));
             string[] names = { "张三", "李四", "王五", "赵六", "钱七", "孙八", "周九", "吴十", "郑一", "冯二", "陈三", "褚四" };
             for (int i = 0; i < names.Length; i++)
             {
