@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+namespace Evvizo.Date
+{
+    public class IList : List<string>
+    {
+    }
+}
