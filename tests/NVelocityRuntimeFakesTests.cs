@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Stubs of the fakes under 006_NVelocity/src/Runtime: a node, an interface, and a class built
+    /// Stubs of the fakes under NVelocityFakes/NVelocity/Runtime: a node, an interface, and a class built
     /// with constructor arguments.
     /// </summary>
     public class NVelocityRuntimeStubTests
@@ -69,7 +69,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Shims of the fakes under 006_NVelocity/src/Runtime: a static member, a non-public instance
+    /// Shims of the fakes under NVelocityFakes/NVelocity/Runtime: a static member, a non-public instance
     /// member and a constructor, detoured inside a ShimsContext only.
     /// </summary>
     [Collection("Serial")]

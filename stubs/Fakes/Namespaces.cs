@@ -1,4 +1,4 @@
-// Stand-in for two namespaces of the test-double runtime that fakes in 006_NVelocity import
+// Stand-in for two namespaces of the test-double runtime that fakes in NVelocityFakes import
 // (using ...Fakes.Instances; using ...Fakes.Instrumentation;) without naming a type of them.
 namespace Microsoft.QualityTools.Testing.Fakes.Instances
 {

@@ -1,5 +1,5 @@
 // Stand-in for the shim half of the test-double runtime, written from the Shim* classes in
-// 006_NVelocity that call it. A shim detours a member for real: the member is patched
+// NVelocityFakes that call it. A shim detours a member for real: the member is patched
 // (Lib.Harmony) with a prefix that calls the delegate set for the instance, for all
 // instances, or for the static member; detours act only inside a ShimsContext.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the scope of the shims of the test-double runtime, written from the Shim*
-// classes in 006_NVelocity and the tests that use them: detours are set and act only while a
+// classes in NVelocityFakes and the tests that use them: detours are set and act only while a
 // ShimsContext is open; disposing it unpatches every member (Lib.Harmony) and drops them.
 using System;
 using System.Collections.Generic;

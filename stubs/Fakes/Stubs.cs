@@ -1,5 +1,5 @@
 // Stand-in for the stub half of the test-double runtime, written from the Stub* classes in
-// 006_NVelocity that call it: a stub member tells its observer, then answers through the
+// NVelocityFakes that call it: a stub member tells its observer, then answers through the
 // delegate a test set, through the base member (CallBase), or through its behaviour.
 using System;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Stand-in for the NVelocity library, written from the fakes in 006_NVelocity: the types and members they name,
+// Stand-in for the NVelocity library, written from the fakes in NVelocityFakes: the types and members they name,
 // with plain bodies (a member hands back what it keeps, else a default). Not NVelocity's code.
 
 namespace NVelocity.Runtime.Resource.Loader
