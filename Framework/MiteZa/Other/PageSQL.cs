@@ -56,7 +56,7 @@ namespace MiteZa.Other
             }
 
             _pageSize = _pageSize == 0 ? _recordCount : _pageSize;//当为0时取全部
-            int _pageCount = _pageSize == 0 ? 0 : (_recordCount + _pageSize - 1) / _pageSize;
+            int _pageCount = Evvizo.ConvertTO.Nums.PageCount(_recordCount, _pageSize);
 
             if (_pageIndex < 1)
             {
