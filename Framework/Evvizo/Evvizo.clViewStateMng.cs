@@ -15,7 +15,7 @@ namespace Evvizo
         System.Web.HttpContext ohttpcontext = null;
 
         /// <summary>
-        /// Created on first load or save and reused for every later call on this instance.
+        /// Created on first load or save.
         /// </summary>
         LosFormatter _formatter = null;
 
