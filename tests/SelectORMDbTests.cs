@@ -63,6 +63,10 @@ namespace Tests
             Assert.Equal(new[] { "b", "c" }, Names(new SelectORM<admin>("").OrderASC(p => p.id).Skip(1).Take(5).Select_List()));
             Assert.Equal("b", new SelectORM<admin>("").Getid(2).lis<admin>()[0].name);
             Assert.Equal(new[] { "a", "c" }, Names(new SelectORM<admin>("").Getid(" 1, 3,x,").lis<admin>()));
+            var again = new SelectORM<admin>("").OrderASC(p => p.id);
+            Assert.Equal(3, again.Select_List().Count);
+            Assert.Equal(new[] { "c" }, Names(again.Where_Add(p => p.id == 3).Select_List()));
+            Assert.Equal("a", again.Getid(1).lis<admin>()[0].name);
             var x = new FHash();
             x.Add("name", "x");
             new MiteZa.DB.SqlCore(MiteZa.Config.DBConfig.DBList[1]).Insert("[admin]", x);

@@ -25,11 +25,13 @@ namespace F.Orm.Exec
 
         public SelectORM<T> Where(Expression<Func<T, bool>> func)
         {
+            basee.SQL = "";
             basee.where = WhereFunc.Where<T>(func, basee, true);
             return this;
         }
         public SelectORM<T> Where(string str)
         {
+            basee.SQL = "";
             basee.where = str;
             return this;
         }
@@ -41,12 +43,14 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> Where_Add(Expression<Func<T, bool>> func)
         {
+            basee.SQL = "";
             basee.where += string.IsNullOrEmpty(basee.where) ? "" : " and ";
             basee.where += WhereFunc.Where<T>(func, basee, true);
             return this;
         }
         public SelectORM<T> Where_Add(string where)
         {
+            basee.SQL = "";
             basee.where += string.IsNullOrEmpty(basee.where) ? "" : " and ";
             basee.where += where;
             return this;
@@ -58,12 +62,14 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> Where_Or(Expression<Func<T, bool>> func)
         {
+            basee.SQL = "";
             basee.where += string.IsNullOrEmpty(basee.where) ? "" : " or ";
             basee.where += WhereFunc.Where<T>(func, basee, true);
             return this;
         }
         public SelectORM<T> Where_Or(string where)
         {
+            basee.SQL = "";
             basee.where += string.IsNullOrEmpty(basee.where) ? "" : " or ";
             basee.where += where;
             return this;
@@ -75,6 +81,7 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> Top(int p)
         {
+            basee.SQL = "";
            
             basee.top = p + "";
             return this;
@@ -87,6 +94,7 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> OrderASC(params Expression<Func<T, dynamic>>[] func)
         {
+            basee.SQL = "";
             for (int i = 0; i < func.Count(); i++)
             {
                 basee.order += OrderFunc.order<T>(func[i], "Asc", basee);
@@ -101,6 +109,7 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> OrderDESC(params Expression<Func<T, dynamic>>[] func)
         {
+            basee.SQL = "";
             for (int i = 0; i < func.Count(); i++)
             {
                 basee.order += OrderFunc.order<T>(func[i], "Desc", basee);
@@ -116,6 +125,7 @@ namespace F.Orm.Exec
         /// <returns></returns>
         public SelectORM<T> Group(params Expression<Func<T, dynamic>>[] func)
         {
+            basee.SQL = "";
             for (int i = 0; i < func.Count(); i++)
             {
                 basee.group += GroupFunc.Group<T>(func[i], basee);
@@ -125,6 +135,7 @@ namespace F.Orm.Exec
 
         public SelectORM<T> zd(string p)
         {
+            basee.SQL = "";
             basee.zd = p.ToString();
             return this;
         }
